@@ -1,0 +1,6 @@
+namespace SistemaActivosFijos
+{
+    public partial class frmMain : System.Windows.Forms.Form
+    {
+    }
+}
