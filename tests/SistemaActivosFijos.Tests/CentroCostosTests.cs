@@ -1,0 +1,127 @@
+using System;
+using CoreFunctions;
+using Xunit;
+using static SistemaActivosFijos.Tests.TDatosPrueba;
+
+namespace SistemaActivosFijos.Tests
+{
+    // Cost centres and locations: the two trees of spGetCentroCostos / spGetLocalizacion.
+    public class CentroCostosTests
+    {
+        [Fact]
+        public void CentroGuardadoBajoSuPadreApareceConSuCodigo()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            string sPadre = fnUnico();
+            int iPadre = fnNuevoCentro(objNegocio, iPeriodo, sPadre, "");
+
+            Assert.Equal(1, objNegocio.fnSaveCentroCostos(iPeriodo.ToString(), sPadre + ".01", sPadre, "HIJO", iPeriodo, iAdmin));
+            string[] aHijo = fnFila(objNegocio.fnGetCentroCostos(iPeriodo), 2, sPadre + ".01");
+            Assert.Equal(new[] { iPeriodo.ToString(), sPadre + ".01", sPadre, "HIJO", iPeriodo.ToString() },
+                new[] { aHijo[1], aHijo[2], aHijo[3], aHijo[4], aHijo[5] });
+            Assert.True(int.Parse(aHijo[0]) > iPadre);
+            objNegocio.fnDestroy();
+        }
+
+        [Fact]
+        public void CentroModificadoMuestraSuDescripcion()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            string sCodigo = fnUnico();
+            objNegocio.fnUpdateDatosCentroCosto("NUEVA DESCRIPCION", fnNuevoCentro(objNegocio, iPeriodo, sCodigo, ""), iAdmin);
+            Assert.Equal("NUEVA DESCRIPCION", fnFila(objNegocio.fnGetCentroCostos(iPeriodo), 2, sCodigo)[4]);
+            objNegocio.fnDestroy();
+        }
+
+        [Fact]
+        public void CentroSinActivosSeElimina()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            string sCodigo = fnUnico();
+            Assert.Equal(0, objNegocio.fnDeleteCentroCostos(fnNuevoCentro(objNegocio, iPeriodo, sCodigo, ""), iAdmin));
+            Assert.Null(fnFila(objNegocio.fnGetCentroCostos(iPeriodo), 2, sCodigo));
+            objNegocio.fnDestroy();
+        }
+
+        [Fact]
+        public void LocacionGuardadaBajoSuPadreApareceConSuCodigo()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            string sPadre = fnUnico();
+            fnNuevaLocacion(objNegocio, iPeriodo, sPadre, "");
+
+            Assert.Equal(1, objNegocio.fnSaveLocacion(iPeriodo.ToString(), sPadre + ".01", sPadre, "PISO", iPeriodo, iAdmin));
+            string[] aHijo = fnFila(objNegocio.fnGetLocacion(iPeriodo), 2, sPadre + ".01");
+            Assert.Equal(new[] { sPadre, "PISO", iPeriodo.ToString() }, new[] { aHijo[3], aHijo[4], aHijo[5] });
+            objNegocio.fnDestroy();
+        }
+
+        [Fact]
+        public void LocacionModificadaMuestraSuDescripcion()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            string sCodigo = fnUnico();
+            objNegocio.fnUpdateDatosLocalizacion("OTRO PISO", fnNuevaLocacion(objNegocio, iPeriodo, sCodigo, ""), iAdmin);
+            Assert.Equal("OTRO PISO", fnFila(objNegocio.fnGetLocacion(iPeriodo), 2, sCodigo)[4]);
+            objNegocio.fnDestroy();
+        }
+
+        [Fact]
+        public void LocacionSinActivosSeElimina()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            string sCodigo = fnUnico();
+            Assert.Equal(0, objNegocio.fnDeleteLocacion(fnNuevaLocacion(objNegocio, iPeriodo, sCodigo, ""), iAdmin));
+            Assert.Null(fnFila(objNegocio.fnGetLocacion(iPeriodo), 2, sCodigo));
+            objNegocio.fnDestroy();
+        }
+
+        [Fact]
+        public void DatosIncompletosCodigoRepetidoOIdInexistenteSeRechazanConSuCodigo()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            string sCodigo = fnUnico();
+            fnNuevoCentro(objNegocio, iPeriodo, sCodigo, "");
+            fnNuevaLocacion(objNegocio, iPeriodo, sCodigo, "");
+
+            Assert.Equal(2, objNegocio.fnSaveCentroCostos(iPeriodo.ToString(), fnUnico(), "", "", iPeriodo, iAdmin));
+            Assert.Equal(3, objNegocio.fnSaveCentroCostos(iPeriodo.ToString(), sCodigo, "", "OTRO", iPeriodo, iAdmin));
+            Assert.Equal(2, objNegocio.fnSaveLocacion(iPeriodo.ToString(), "", "", "SIN CODIGO", iPeriodo, iAdmin));
+            Assert.Equal(3, objNegocio.fnSaveLocacion(iPeriodo.ToString(), sCodigo, "", "OTRA", iPeriodo, iAdmin));
+            Assert.Equal(2, objNegocio.fnDeleteCentroCostos(int.MaxValue, iAdmin));
+            Assert.Equal(2, objNegocio.fnDeleteLocacion(int.MaxValue, iAdmin));
+            objNegocio.fnDestroy();
+        }
+
+        // Everything an asset references stays: cost centre and location answer 1, the others raise (the wrappers give 1).
+        [Fact]
+        public void LoQueTieneUnActivoNoSeElimina()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            TOrganizacionPrueba o = fnNuevoActivo(objNegocio, iPeriodo);
+
+            Assert.Equal(1, objNegocio.fnDeleteCentroCostos(o.iCentro, iAdmin));
+            Assert.Equal(1, objNegocio.fnDeleteLocacion(o.iLocacion, iAdmin));
+            Assert.Equal(1, objNegocio.fnDeleteCategoria(o.iCategoria, iAdmin));
+            Assert.Equal(1, objNegocio.fnDeleteTrabajador(o.iTrabajador));
+            Assert.Equal(1, objNegocio.fnDeleteProveedor(o.iProveedor, iAdmin));
+            Assert.ThrowsAny<Exception>(() => objNegocio.fnDeleteCuenta(o.iCuenta));
+
+            Assert.NotNull(fnFila(objNegocio.fnGetCentroCostos(iPeriodo), 0, o.iCentro.ToString()));
+            Assert.NotNull(fnFila(objNegocio.fnGetLocacion(iPeriodo), 0, o.iLocacion.ToString()));
+            Assert.NotNull(fnFila(objNegocio.fnGetCategorias(iPeriodo), 0, o.iCategoria.ToString()));
+            Assert.NotNull(fnFila(objNegocio.fnGetEmpleados(), 0, o.iTrabajador.ToString()));
+            Assert.Equal(o.iProveedor, objNegocio.fnExistsRUC("2" + o.sCodigo));
+            Assert.NotNull(fnFila(objNegocio.fnGetCuentas(iPeriodo), 0, o.iCuenta.ToString()));
+            objNegocio.fnDestroy();
+        }
+    }
+}
