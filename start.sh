@@ -25,3 +25,10 @@ fi
 if [ "${1:-}" = "--servicios" ]; then
     exit 0
 fi
+
+cd 003_SistemaActivosFijos/bin/Debug/net48
+if [ -n "${DISPLAY:-}" ]; then
+    exec mono SistemaActivosFijos.exe
+else
+    exec xvfb-run -a mono SistemaActivosFijos.exe
+fi

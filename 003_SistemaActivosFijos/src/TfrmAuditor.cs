@@ -35,6 +35,14 @@ namespace SistemaActivosFijos
 
         private void btnBuscar_Click(object sender, EventArgs e)
         {
+            // Filters the loaded rows by the column of the checked option and the text beside it;
+            // with no option checked every row shows again.
+            string sColumna = "", sTexto = "";
+            if (rbObjetoAfectado.Checked) { sColumna = "objetoafectado"; sTexto = txtObjetoAfectado.Text; }
+            if (rbObjetoAfectado2.Checked) { sColumna = "objetoafectado2"; sTexto = txtObjetoAfectado2.Text; }
+            if (rbObjetoModificador.Checked) { sColumna = "objetomodificador"; sTexto = txtObjetoModificador.Text; }
+            if (rbDetalle.Checked) { sColumna = "detalle"; sTexto = txtDetalle.Text; }
+            ((DataTable)dgVisor.DataSource).DefaultView.RowFilter = sColumna == "" ? "" : sColumna + " LIKE '%" + sTexto.Replace("'", "''") + "%'";
         }
     }
 }

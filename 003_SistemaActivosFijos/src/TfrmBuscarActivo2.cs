@@ -144,6 +144,7 @@ namespace SistemaActivosFijos
             if (dialogo.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 this.iCentroID = dialogo.iCodigoID;
+                this.sCentroCosto = dialogo.sCodigoCentro;
                 this.txtCentroCostos.Text = dialogo.sCentroCostos;
             }
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here
@@ -310,9 +311,8 @@ namespace SistemaActivosFijos
             }
 
             // Every filter fragment begins with " AND ", so the WHERE clause opens with the two
-            // fixed conditions that those fragments can follow.
-            if (this.sWhereSQL.Trim().Length > 0)
-                this.sWhereSQL = "\r\nWHERE (tbl_activofijo.deleted = 0) AND (tbl_activofijo.periodoid = " + this.frmPadre.iCurrentPeriodoID.ToString() + ") " + this.sWhereSQL;
+            // fixed conditions that those fragments can follow; they apply with no filter chosen too.
+            this.sWhereSQL = "\r\nWHERE (tbl_activofijo.deleted = 0) AND (tbl_activofijo.periodoid = " + this.frmPadre.iCurrentPeriodoID.ToString() + ") " + this.sWhereSQL;
 
             // The statement is complete only at this point, and setting DialogResult closes the
             // dialog so the caller can read it.
@@ -327,6 +327,12 @@ namespace SistemaActivosFijos
                 this.cbEtiquetaOperador.Enabled = true;
             else
                 this.cbEtiquetaOperador.Enabled = false;
+        }
+
+        private void txtDescripcion_TextChanged(object sender, EventArgs e)
+        {
+            // Enables the operator list only while there is description text for it to apply to.
+            this.cbDescripcionOperador.Enabled = this.txtDescripcion.Text.Trim().Length > 0;
         }
 
         private void mnuPopup_Opening(object sender, CancelEventArgs e)
@@ -861,6 +867,7 @@ namespace SistemaActivosFijos
             this.txtDescripcion.Size = new System.Drawing.Size(224, 20);
             this.txtDescripcion.TabIndex = 70;
             this.txtDescripcion.KeyUp += new System.Windows.Forms.KeyEventHandler(this.General_nada_KeyUp);
+            this.txtDescripcion.TextChanged += new System.EventHandler(this.txtDescripcion_TextChanged);
             // 
             // label12
             // 

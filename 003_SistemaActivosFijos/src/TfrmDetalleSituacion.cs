@@ -285,6 +285,9 @@ namespace SistemaActivosFijos {
         private void mnuEditar_Click(object sender, EventArgs e) {
             int id = 0;
             try {
+                // A new slot is taken first, as every other opener does, so this window does not
+                // overwrite the last opened window's slot.
+                this.frmPadre.iMenuVentanaCount++;
                 // Column 0 must hold the asset id. An empty cell or non-numeric text throws and
                 // lands in the catch with id still 0.
                 id =

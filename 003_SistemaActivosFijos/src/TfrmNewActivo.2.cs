@@ -692,11 +692,18 @@ namespace SistemaActivosFijos
 
         private void btnValidarProveedor_Click(object sender, EventArgs e)
         {
-            // A return value above 0 means the RUC was found. This check does not set
-            // iProveedorID, which only the search dialog assigns.
-            if (this.formularioPadre.objNegocio.fnExistsRUC(txtRUCProveedor.Text) > 0)
+            // A return value above 0 is the id of the supplier with that RUC, which becomes the
+            // asset's supplier, its name shown as the search dialog shows it.
+            int iProveedor = this.formularioPadre.objNegocio.fnExistsRUC(txtRUCProveedor.Text);
+            if (iProveedor > 0)
             {
+                this.iProveedorID = iProveedor;
                 lblNombreProveedor.Text = "[ EXISTE ]";
+                DbDataReader drProveedor = this.formularioPadre.objNegocio.fnGetProveedoresXRuc(txtRUCProveedor.Text.Trim());
+                while (drProveedor.Read())
+                    if (Convert.ToInt32(drProveedor["proveedorid"]) == iProveedor)
+                        lblNombreProveedor.Text = drProveedor["entc_razonsoc"].ToString();
+                drProveedor.Close();
                 lblNombreProveedor.ForeColor = System.Drawing.Color.Blue;
                 this.txtCostoActivo.Focus();
             }

@@ -28,7 +28,7 @@ namespace SistemaActivosFijos
 			{
 				// If the chosen employee id is not in Trabajadores, the combo selection stays
 				// unchanged.
-				for(int i=0;i < TrabajadoresCount;i++)
+				for(int i=0;i <= TrabajadoresCount;i++)
 				{
 					if (Trabajadores[i].trabajadorid==frmBuscarEmpleado.iCodigoTrabajador)
 					{
@@ -66,8 +66,38 @@ namespace SistemaActivosFijos
 			frmBuscarEmpleado.Dispose();
 		}
 
+		/// <summary>
+		/// Shows a print preview of the asset's label as a CODE 128 barcode with the label's text
+		/// under it. An empty label has no barcode, so nothing is shown.
+		/// </summary>
 		public void fnPrintCodeBar()
 		{
+			string sEtiqueta = txtEtiqueta.Text.Trim();
+			if (sEtiqueta.Length == 0)
+				return;
+			ZXing.BarcodeWriter bwCodigo = new ZXing.BarcodeWriter();
+			bwCodigo.Format = ZXing.BarcodeFormat.CODE_128;
+			bwCodigo.Options.Width = 300;
+			bwCodigo.Options.Height = 80;
+			bwCodigo.Options.PureBarcode = true;
+			System.Drawing.Bitmap bmpCodigo = bwCodigo.Write(sEtiqueta);
+
+			System.Drawing.Printing.PrintDocument pdEtiqueta = new System.Drawing.Printing.PrintDocument();
+			pdEtiqueta.DocumentName = sEtiqueta;
+			pdEtiqueta.PrintPage += delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+			{
+				e.Graphics.DrawImage(bmpCodigo, e.MarginBounds.Left, e.MarginBounds.Top);
+				System.Drawing.StringFormat sfCentrado = new System.Drawing.StringFormat();
+				sfCentrado.Alignment = System.Drawing.StringAlignment.Center;
+				e.Graphics.DrawString(sEtiqueta, this.Font, System.Drawing.Brushes.Black,
+					new System.Drawing.RectangleF(e.MarginBounds.Left, e.MarginBounds.Top + bmpCodigo.Height + 4, bmpCodigo.Width, 20), sfCentrado);
+			};
+			PrintPreviewDialog ppdEtiqueta = new PrintPreviewDialog();
+			ppdEtiqueta.Document = pdEtiqueta;
+			ppdEtiqueta.ShowDialog(this);
+			ppdEtiqueta.Dispose();
+			pdEtiqueta.Dispose();
+			bmpCodigo.Dispose();
 		}
 
 		#region Bloqueos

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using SistemaActivosFijos.Properties;
-using SistemaLocaciones.Clases;
 using CoreFunctions;
 using CoreFunctions.Globals;
-using CoreFunctions.Validations;
 
 #endregion
 

@@ -707,7 +707,7 @@ namespace SistemaActivosFijos
                                         tActivoData.cuentaTexto = this.sCuentaNro;
                                         tActivoData.trabajadorTexto = this.cbEmpleado.Text;
                                         tActivoData.centrocostoTexto = centroCosto.cent_desc;
-                                        tActivoData.proveedorTexto = this.txtRUCProveedor.Text;
+                                        tActivoData.proveedorTexto = this.lblNombreProveedor.Text;
                                         tActivoData.categoriaTexto = this.cbCategoria.Text;
 
 

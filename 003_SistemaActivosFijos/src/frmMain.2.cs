@@ -304,7 +304,7 @@ namespace SistemaActivosFijos
                 if (frmPropiedadesCentroCosto.ShowDialog() == DialogResult.OK)
                 {
                     objNegocio.fnUpdateDatosLocalizacion(frmPropiedadesCentroCosto.sDescripcion, frmPropiedadesCentroCosto.iCodigoCentroCostos, iCurrentUserID);
-                    fnLoadCentroCostos(pVista.cent_codigo);
+                    fnLoadLocacion(pVista.cent_codigo);
                 }
             }
             else

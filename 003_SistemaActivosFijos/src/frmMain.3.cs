@@ -284,6 +284,9 @@ namespace SistemaActivosFijos
 				case OBJETOFOCO.VISTA :
 					this.fnEliminarEmpleado();
 					break;
+				case OBJETOFOCO.LOCALIZACION :
+					this.fnEliminarLocalizacion();
+					break;
 			}
 		}
 
@@ -645,7 +648,7 @@ namespace SistemaActivosFijos
 									else
 										this.btnMoverA.Enabled = false;
 									if(this.bPermisoEliminarEmpleado)
-										this.btnEliminar.Enabled = false;
+										this.btnEliminar.Enabled = true;
 									else
 										this.btnEliminar.Enabled = false;
 								}

@@ -25,11 +25,20 @@ namespace SistemaActivosFijos
             }
 
             //insert
-            if (Control.IsKeyLocked(Keys.Insert))
+            // Mono knows only the Caps, Num and Scroll lock states and throws
+            // NotSupportedException for Insert; the label then stays empty.
+            try
             {
-                lblInsert.Text = "INS";
+                if (Control.IsKeyLocked(Keys.Insert))
+                {
+                    lblInsert.Text = "INS";
+                }
+                else
+                {
+                    lblInsert.Text = "";
+                }
             }
-            else
+            catch (NotSupportedException)
             {
                 lblInsert.Text = "";
             }

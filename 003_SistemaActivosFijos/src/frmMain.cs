@@ -1,10 +1,89 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using CoreFunctions;
+using CoreFunctions.Globals;
+using CoreFunctions.Validation;
 
 namespace SistemaActivosFijos
 {
     public partial class frmMain : System.Windows.Forms.Form
     {
+        private const string CONST_SYSTEMNAME = "Sistema de Activos Fijos";
+        private const string CONST_DATABASE = "db_pruebas";
+        // Names of the settings kept through fConfiguracion.
+        private const string CONST_KEY_SERVER = "Server";
+        private const string CONST_KEY_SQLUSER = "SQLUser";
+        private const string CONST_KEY_SQLPASS = "SQLPass";
+        private const string CONST_KEY_REPORT = "Report";
+        private const string CONST_KEY_AUTOSTART = "AutoStart";
+        private const string CONST_KEY_REM_PASS = "RemPass";
+        private const string CONST_KEY_LASTUSER = "LastUser";
+        private const string CONST_KEY_TOOLBAR = "Toolbar";
+
+        public TNegocio objNegocio;
+        public TFunciones objFunciones;
+        private TConfiguracion fConfiguracion;
+
+        // One slot per MDI child window, indexed by the window's Tag.
+        public TVentanaHija[] mnuMatriz;
+        public int iMenuVentanaCount;
+
+        public int iCurrentPeriodoID;
+        public int iCurrentUserID;
+        private string sCurrentUserName;
+        public OBJETOFOCO iObjetoFocus;
+        public bool bPeriodoBloqueado;
+        // Period ids in the order of the cbPeriodos items.
+        private int[] MatrizPeriodos;
+        private int iPeriodoCounter;
+        private int iIntentosLogeo;
+        private bool bSessionIniciada;
+
+        private string sServidor, sSQLServerUser, sSQLServerPass, sRutaReportes, sAyudaSistema;
+        private bool bStartWindows, bRememberLastUser;
+
+        // Permissions of the logged-in user, set by fnAsignarRoles.
+        private bool bPermisoNuevoActivo, bPermisoNuevoEmpleado, bPermisoNuevoCentro, bPermisoNuevoProveedor, bPermisoNuevoCategoria;
+        private bool bPermisoEliminarCentro, bPermisoEditarCategoria, bPermisoEliminarCategoria, bPermisoEditarEmpleado, bPermisoEliminarEmpleado;
+        public bool bPermisoEditarActivo, bPermisoEliminarActivo;
+
+        // True while a window of that kind is open; fnGeneral_OnFormClosed resets them.
+        public bool bNuevoActivoFijo;
+        private bool bNuevoCentroCostos, bNuevoProveedor, bNuevoCategoria, bNuevoVocalista, bNuevoUsuarioInterno;
+        private bool bDetalleCentroCostos, bDetalleActivoEliminados, bDetalleCategoria, bDetalleEmpleado,
+            bDetallePersonalizado, bDetalleSituacion, bDetalleGarantiaSinExpirar;
+
+        public frmMain()
+        {
+            InitializeComponent();
+
+            fConfiguracion = new TConfiguracion();
+            objFunciones = new TFunciones();
+
+            // An absent setting reads as its default: the server on this machine, the account
+            // that the schema script creates and the Reportes folder beside the program.
+            sServidor = fConfiguracion.fnGetStringValue(CONST_KEY_SERVER, "localhost");
+            sSQLServerUser = fConfiguracion.fnGetStringValue(CONST_KEY_SQLUSER, "activos");
+            sSQLServerPass = fConfiguracion.fnGetStringValue(CONST_KEY_SQLPASS, "activos");
+            sRutaReportes = fConfiguracion.fnGetStringValue(CONST_KEY_REPORT, Path.Combine(Application.StartupPath, "Reportes") + Path.DirectorySeparatorChar);
+            bStartWindows = (fConfiguracion.fnGetIntegerValue(CONST_KEY_AUTOSTART, 0) == 1);
+            bRememberLastUser = (fConfiguracion.fnGetIntegerValue(CONST_KEY_REM_PASS, 0) == 1);
+            if (bRememberLastUser)
+            {
+                txtUsuario.Text = fConfiguracion.fnGetStringValue(CONST_KEY_LASTUSER, "");
+            }
+            pnlLeftToolbar.Visible = mnuLeftToolbar.Checked = fConfiguracion.fnGetBooleanValue(CONST_KEY_TOOLBAR, true);
+            sAyudaSistema = Path.Combine(Application.StartupPath, "SistemaActivosFijos.chm");
+
+            // TNegocio opens the connection at once. When it fails, fnLoadPeriodos finds no
+            // periods and leaves the login fields disabled.
+            objNegocio = new TNegocio(sServidor, CONST_DATABASE, sSQLServerUser, sSQLServerPass);
+            mnuMatriz = new TVentanaHija[1000];
+            MatrizPeriodos = new int[100];
+            fnLoadPeriodos();
+            cbTipoBusqueda.SelectedIndex = 0;
+        }
 
         private void ShowNewForm(object sender, EventArgs e)
         {
@@ -385,10 +464,10 @@ namespace SistemaActivosFijos
                     fnLoadCategorias();
                     fnLoadVista();
                     tvCentroCosto.Focus();
-                    fnActualizarOpciones();
-                    // Roles are assigned last, after the options are refreshed, so the permission
+                    // Roles are assigned before the options are refreshed, so the permission
                     // flags from this user decide what stays enabled.
                     fnAsignarRoles(iCurrentUserID);
+                    fnActualizarOpciones();
                 }
                 else
                 {
@@ -493,6 +572,101 @@ namespace SistemaActivosFijos
             {
                 fnCerrarSesion();
             }
+        }
+
+        /// <summary>
+        /// Undoes the login: closes the child windows, drops the user and the permissions,
+        /// empties the trees and shows the login panel again with the periods reloaded.
+        /// </summary>
+        public void fnCerrarSesion()
+        {
+            foreach (Form ChildForm in this.MdiChildren)
+            {
+                ChildForm.Close();
+            }
+            bSessionIniciada = false;
+            iCurrentUserID = 0;
+            fnAsignarRoles(iCurrentUserID);
+            tvCentroCosto.Nodes.Clear();
+            tvLocalizacion.Nodes.Clear();
+            tvCategoria.Nodes.Clear();
+            tvVista.Nodes.Clear();
+            lblUsuario.Text = "";
+            lblPeriodo.Text = "";
+            lblMensaje2.Text = "";
+            fnLoadPeriodos();
+            pnLogin.Visible = true;
+            txtUsuario.Focus();
+        }
+
+        /// <summary>
+        /// Sets the permission flags from the user's role: the administrator (RAIZ) may do
+        /// everything, a user (USER) may create and edit but not delete, any other role, and
+        /// user 0 (no session), only looks.
+        /// </summary>
+        private void fnAsignarRoles(int iUserID)
+        {
+            TIPOSYSTEMUSER iRol = (iUserID > 0 ? (TIPOSYSTEMUSER)objNegocio.fnGetUserRol(iUserID) : TIPOSYSTEMUSER.NULO);
+            bool bCrearEditar = (iRol == TIPOSYSTEMUSER.RAIZ || iRol == TIPOSYSTEMUSER.USER);
+
+            bPermisoNuevoActivo = bPermisoNuevoEmpleado = bPermisoNuevoCentro = bPermisoNuevoProveedor = bPermisoNuevoCategoria = bCrearEditar;
+            bPermisoEditarActivo = bPermisoEditarCategoria = bPermisoEditarEmpleado = bCrearEditar;
+            bPermisoEliminarActivo = bPermisoEliminarCentro = bPermisoEliminarCategoria = bPermisoEliminarEmpleado = (iRol == TIPOSYSTEMUSER.RAIZ);
+
+            // The context-menu Opening handlers only ever disable these items, so they start
+            // enabled again for each user and those handlers apply the flags set above.
+            mnuAgregarNuevo.Enabled = mnuAgregarCentro.Enabled = mnuNuevaCategoria.Enabled = true;
+            eliminarCategoriaToolStripMenuItem.Enabled = mnuNuevoEmpleado.Enabled = mnuEliminarEmpleado.Enabled = true;
+        }
+
+        /// <summary>
+        /// Shared FormClosed handler of the MDI children. The form's Tag is its slot in mnuMatriz:
+        /// its Window menu item is removed, the slot is freed (the top slot is handed out again)
+        /// and the flag saying that a window of its kind is open is reset.
+        /// </summary>
+        public void fnGeneral_OnFormClosed(object sender, FormClosedEventArgs e)
+        {
+            int iVentana = (int)((Form)sender).Tag;
+
+            windowsMenu.DropDownItems.Remove(mnuMatriz[iVentana].mnuSubMenu);
+            mnuMatriz[iVentana].mnuSubMenu = null;
+            mnuMatriz[iVentana].ftmFormulario = null;
+            if (iVentana == iMenuVentanaCount)
+            {
+                iMenuVentanaCount--;
+            }
+
+            // Each kind resets the flag its opener sets.
+            if (sender is TfrmNewActivo) bNuevoActivoFijo = false;
+            else if (sender is TfrmNewCentroCostos || sender is TfrmNewLocacion) bNuevoCentroCostos = false;
+            else if (sender is TfrmNewProveedor) bNuevoProveedor = false;
+            else if (sender is TfrmNewCategoria) bNuevoCategoria = false;
+            else if (sender is TfrmNewVocalista) bNuevoVocalista = false;
+            else if (sender is TfrmNewPersonalInterno) bNuevoUsuarioInterno = false;
+            else if (sender is TfrmDetalleCentroCosto || sender is TfrmDetalleLocalizacion) bDetalleCentroCostos = false;
+            else if (sender is TfrmDetalleEliminados) bDetalleActivoEliminados = false;
+            else if (sender is TfrmDetalleCategoria) bDetalleCategoria = false;
+            else if (sender is TfrmDetalleEmpleado) bDetalleEmpleado = false;
+            else if (sender is TfrmDetallePersonalizado) bDetallePersonalizado = false;
+            else if (sender is TfrmDetalleSituacion) bDetalleSituacion = false;
+            else if (sender is TfrmDetalleGarantia) bDetalleGarantiaSinExpirar = false;
+        }
+
+        /// <summary>
+        /// Shared Click handler of the Window menu items: brings the item's window forward. The
+        /// item's Tag is the window's slot in mnuMatriz.
+        /// </summary>
+        public void fnGeneral_OnMenuVentanaClick(object sender, EventArgs e)
+        {
+            mnuMatriz[(int)((ToolStripMenuItem)sender).Tag].ftmFormulario.Activate();
+        }
+
+        /// <summary>
+        /// The report folder, ending with a directory separator.
+        /// </summary>
+        public string fnGetRutaReportes()
+        {
+            return sRutaReportes;
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
