@@ -67,8 +67,8 @@ namespace SistemaActivosFijos
 		}
 
 		/// <summary>
-		/// Shows a print preview of the asset's label as a CODE 128 barcode with the label's text
-		/// under it. An empty label has no barcode, so nothing is shown.
+		/// Shows the asset's label as it would print: a CODE 128 barcode with the label's text under
+		/// it (no printer is set up to preview on). An empty label has no barcode, so nothing is shown.
 		/// </summary>
 		public void fnPrintCodeBar()
 		{
@@ -82,22 +82,23 @@ namespace SistemaActivosFijos
 			bwCodigo.Options.PureBarcode = true;
 			System.Drawing.Bitmap bmpCodigo = bwCodigo.Write(sEtiqueta);
 
-			System.Drawing.Printing.PrintDocument pdEtiqueta = new System.Drawing.Printing.PrintDocument();
-			pdEtiqueta.DocumentName = sEtiqueta;
-			pdEtiqueta.PrintPage += delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)
-			{
-				e.Graphics.DrawImage(bmpCodigo, e.MarginBounds.Left, e.MarginBounds.Top);
-				System.Drawing.StringFormat sfCentrado = new System.Drawing.StringFormat();
-				sfCentrado.Alignment = System.Drawing.StringAlignment.Center;
-				e.Graphics.DrawString(sEtiqueta, this.Font, System.Drawing.Brushes.Black,
-					new System.Drawing.RectangleF(e.MarginBounds.Left, e.MarginBounds.Top + bmpCodigo.Height + 4, bmpCodigo.Width, 20), sfCentrado);
-			};
-			PrintPreviewDialog ppdEtiqueta = new PrintPreviewDialog();
-			ppdEtiqueta.Document = pdEtiqueta;
-			ppdEtiqueta.ShowDialog(this);
-			ppdEtiqueta.Dispose();
-			pdEtiqueta.Dispose();
+			System.Drawing.Bitmap bmpEtiqueta = new System.Drawing.Bitmap(bmpCodigo.Width, bmpCodigo.Height + 24);
+			System.Drawing.Graphics gEtiqueta = System.Drawing.Graphics.FromImage(bmpEtiqueta);
+			gEtiqueta.Clear(System.Drawing.Color.White);
+			gEtiqueta.DrawImage(bmpCodigo, 0, 0);
+			System.Drawing.StringFormat sfCentrado = new System.Drawing.StringFormat();
+			sfCentrado.Alignment = System.Drawing.StringAlignment.Center;
+			gEtiqueta.DrawString(sEtiqueta, this.Font, System.Drawing.Brushes.Black,
+				new System.Drawing.RectangleF(0, bmpCodigo.Height + 4, bmpCodigo.Width, 20), sfCentrado);
+			gEtiqueta.Dispose();
 			bmpCodigo.Dispose();
+
+			TfrmVisorImagenActivo frmVisorEtiqueta = new TfrmVisorImagenActivo();
+			frmVisorEtiqueta.Text = sEtiqueta;
+			frmVisorEtiqueta.imgActivo.Image = bmpEtiqueta;
+			frmVisorEtiqueta.ShowDialog(this);
+			frmVisorEtiqueta.Dispose();
+			bmpEtiqueta.Dispose();
 		}
 
 		#region Bloqueos

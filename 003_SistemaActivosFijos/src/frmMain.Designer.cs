@@ -1272,6 +1272,7 @@ namespace SistemaActivosFijos
             this.Name = "frmMain";
             this.Text = "Sistema de Activos Fijos";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.MdiChildActivate += new System.EventHandler(this.frmMain_MdiChildActivate);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
             this.tbHerramienta.ResumeLayout(false);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using CoreFunctions;
 using CoreFunctions.Globals;
@@ -83,6 +84,17 @@ namespace SistemaActivosFijos
             MatrizPeriodos = new int[100];
             fnLoadPeriodos();
             cbTipoBusqueda.SelectedIndex = 0;
+        }
+
+        private void frmMain_MdiChildActivate(object sender, EventArgs e)
+        {
+            // Mono raises no Enter on an MDI child that becomes active, and each child sets
+            // iObjetoFocus in its Enter handler; so the active child's Enter is raised here.
+            if (this.ActiveMdiChild != null)
+            {
+                typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(this.ActiveMdiChild, new object[] { EventArgs.Empty });
+            }
         }
 
         private void ShowNewForm(object sender, EventArgs e)

@@ -1,0 +1,289 @@
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using CoreFunctions;
+using Xunit;
+
+namespace SistemaActivosFijos.Tests
+{
+    // The rules that live in the windows, through a real frmMain shown under Xvfb. No path taken here opens a
+    // MessageBox or a modal dialog: the refused logins and the pickers of the search windows are left out.
+    public class FormulariosTests
+    {
+        // private members of the windows
+        static FieldInfo fnInfo(object o, string sNombre)
+        {
+            return o.GetType().GetField(sNombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+        }
+
+        static T fnCampo<T>(object o, string sNombre)
+        {
+            return (T)fnInfo(o, sNombre).GetValue(o);
+        }
+
+        static void fnLlamar(object o, string sNombre, params object[] aArgumentos)
+        {
+            o.GetType().GetMethod(sNombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, aArgumentos);
+        }
+
+        static TreeNode fnNodo(TreeNodeCollection ndoNodos, string sTexto)
+        {
+            foreach (TreeNode ndoNodo in ndoNodos)
+            {
+                TreeNode ndoHallado = ndoNodo.Text == sTexto ? ndoNodo : fnNodo(ndoNodo.Nodes, sTexto);
+                if (ndoHallado != null)
+                    return ndoHallado;
+            }
+            return null;
+        }
+
+        // frmMain shown and logged in as the user does it: name, password, a period of cbPeriodos (the last one
+        // unless told) and Aceptar. A refused login would open a MessageBox, so the user is checked first.
+        static frmMain fnEntrar(string sUsuario, string sClave, int iAntesDelUltimo = 0)
+        {
+            frmMain frm = new frmMain();
+            frm.Show();
+            Assert.True(frm.objNegocio.fnPersonalExists(sUsuario, sClave) > 0);
+            fnCampo<TextBox>(frm, "txtUsuario").Text = sUsuario;
+            fnCampo<TextBox>(frm, "txtPassword").Text = sClave;
+            ComboBox cbPeriodos = fnCampo<ComboBox>(frm, "cbPeriodos");
+            cbPeriodos.SelectedIndex = cbPeriodos.Items.Count - 1 - iAntesDelUltimo;
+            fnLlamar(frm, "btnAceptar_Click", null, null);
+            return frm;
+        }
+
+        static bool fnBoton(frmMain frm, string sBoton)
+        {
+            return fnCampo<ToolStripButton>(frm, sBoton).Enabled;
+        }
+
+        // frmMain: login
+
+        [Fact]
+        public void EntrarEnElUltimoPeriodoLlenaLosArbolesSinBloquearlo()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            TDatosActivo d = new TDatosActivo(objNegocio);
+            string sPeriodo = TDatosPrueba.fnFila(objNegocio.fnGetPeriodos(), 0, d.iPeriodo.ToString())[1];
+            objNegocio.fnDestroy();
+
+            using (frmMain frm = fnEntrar("admin", "admin"))
+            {
+                Assert.Equal(d.iPeriodo, frm.iCurrentPeriodoID);
+                Assert.False(frm.bPeriodoBloqueado);
+                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvCentroCosto").Nodes, "CENTRO " + d.sClave));
+                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvLocalizacion").Nodes, "LOCAL " + d.sClave));
+                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvCategoria").Nodes, "CATEGORIA " + d.sClave));
+                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvVista").Nodes, "PEREZ " + d.sClave + "; JUAN"));
+                Assert.Equal("User: admin", fnCampo<ToolStripStatusLabel>(frm, "lblUsuario").Text);
+                Assert.Equal("Periodo: " + sPeriodo, fnCampo<ToolStripStatusLabel>(frm, "lblPeriodo").Text);
+                Assert.Equal("¡¡ Periodo Activo !!", fnCampo<ToolStripStatusLabel>(frm, "lblMensaje2").Text);
+                // the cost-centre tree has the focus and its root is selected: a new centre may be added
+                Assert.Equal(OBJETOFOCO.CENTROCOSTO, frm.iObjetoFocus);
+                Assert.True(fnBoton(frm, "btnNuevo"));
+            }
+        }
+
+        [Fact]
+        public void EntrarEnElPeriodoAnteriorLoAbreBloqueado()
+        {
+            using (frmMain frm = fnEntrar("admin", "admin", 1))
+            {
+                Assert.Equal(TBaseDatos.fnPeriodoActivo(frm.objNegocio) - 1, frm.iCurrentPeriodoID);
+                Assert.True(frm.bPeriodoBloqueado);
+                Assert.Equal("¡¡ Periodo Bloqueado !!", fnCampo<ToolStripStatusLabel>(frm, "lblMensaje2").Text);
+                Assert.Equal(OBJETOFOCO.CENTROCOSTO, frm.iObjetoFocus);
+                Assert.False(fnBoton(frm, "btnNuevo"));
+            }
+        }
+
+        // frmMain: roles (1 ADMINISTRADOR, 2 USUARIO, 3 CONSULTA) on a leaf cost centre of the focused tree
+
+        [Theory]
+        [InlineData(1, true, true)]
+        [InlineData(2, true, false)]
+        [InlineData(3, false, false)]
+        public void ElRolDecideMoverYEliminarEnLaBarra(int iRol, bool bMoverA, bool bEliminar)
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            string sCodigo = TDatosPrueba.fnUnico();
+            TDatosPrueba.fnNuevoCentro(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCodigo, "");
+            objNegocio.fnSaveSystemUser("u" + sCodigo, "clave", "JOSE", "PEREZ", "RUIZ", "12345678", "AV. 1", "555", iRol, TDatosPrueba.iAdmin);
+            objNegocio.fnDestroy();
+
+            using (frmMain frm = fnEntrar("u" + sCodigo, "clave"))
+            {
+                TreeView tvCentroCosto = fnCampo<TreeView>(frm, "tvCentroCosto");
+                tvCentroCosto.SelectedNode = fnNodo(tvCentroCosto.Nodes, "CENTRO " + sCodigo);
+                Assert.Equal(OBJETOFOCO.CENTROCOSTO, frm.iObjetoFocus);
+                Assert.True(fnBoton(frm, "btnPropiedades"));
+                Assert.Equal(bMoverA, fnBoton(frm, "btnMoverA"));
+                Assert.Equal(bEliminar, fnBoton(frm, "btnEliminar"));
+            }
+        }
+
+        // TfrmNewCentroCostos, opened by mnuAgregarCentro on the selected centre: the parent's code, a dot and the
+        // highest two-digit ending of its children (99 left out) plus one; ".01" under a childless centre; at the
+        // top level the same without the dot.
+
+        [Fact]
+        public void NuevoCentroProponeElCodigoSiguienteDeSuPadre()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            string sPadre = TDatosPrueba.fnUnico();
+            TDatosPrueba.fnNuevoCentro(objNegocio, iPeriodo, sPadre, "");
+            foreach (string sHijo in new[] { ".03", ".07", ".99" })
+                TDatosPrueba.fnNuevoCentro(objNegocio, iPeriodo, sPadre + sHijo, sPadre);
+            objNegocio.fnDestroy();
+
+            using (frmMain frm = fnEntrar("admin", "admin"))
+            {
+                TreeView tvCentroCosto = fnCampo<TreeView>(frm, "tvCentroCosto");
+                tvCentroCosto.SelectedNode = fnNodo(tvCentroCosto.Nodes, "CENTRO " + sPadre);
+                fnLlamar(frm, "mnuAgregarCentro_Click", null, null);
+                Form frmNuevo = frm.mnuMatriz[frm.iMenuVentanaCount].ftmFormulario;
+                Assert.IsType<TfrmNewCentroCostos>(frmNuevo);
+                TextBox txtCodigo = fnCampo<TextBox>(frmNuevo, "txtCodigo");
+                Assert.Equal(sPadre + ".08", txtCodigo.Text);
+                Assert.Equal(sPadre, fnCampo<TextBox>(frmNuevo, "txtCodPadre").Text);
+
+                TreeView tvLocacion = fnCampo<TreeView>(frmNuevo, "tvLocacion");
+                tvLocacion.SelectedNode = fnNodo(tvLocacion.Nodes, "CENTRO " + sPadre + ".07");
+                Assert.Equal(sPadre + ".07.01", txtCodigo.Text);
+
+                int iMayor = 0;
+                foreach (TreeNode ndoCentro in tvLocacion.Nodes[0].Nodes)
+                {
+                    string sCodigo = ((TCentroCosto)ndoCentro.Tag).cent_codigo;
+                    int iFinal = int.Parse(sCodigo.Substring(sCodigo.Length - 2));
+                    if (iFinal > iMayor && iFinal != 99)
+                        iMayor = iFinal;
+                }
+                tvLocacion.SelectedNode = tvLocacion.Nodes[0];
+                Assert.Equal((iMayor + 1).ToString("00"), txtCodigo.Text);
+                Assert.Equal("", fnCampo<TextBox>(frmNuevo, "txtCodPadre").Text);
+            }
+        }
+
+        // TfrmBuscarActivo1 and TfrmBuscarActivo2: the statement frmMain runs (sSentenciaSQL)
+
+        // A new set of master data with three assets: A in the first centre, B deleted, C moved to the second centre.
+        static TDatosActivo fnTresActivos(out int iA, out int iB, out int iC)
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            TDatosActivo d = new TDatosActivo(objNegocio);
+            iA = d.fnGuardar(objNegocio, "MESA " + d.sClave);
+            iB = d.fnGuardar(objNegocio, "MESA " + d.sClave + " ROTA");
+            objNegocio.fnDeleteActivoFijo(iB);
+            iC = d.fnGuardar(objNegocio, "SILLA " + d.sClave);
+            objNegocio.fnChangeCentroCostoActivo(iC, d.iCentro2, 1);
+            objNegocio.fnDestroy();
+            return d;
+        }
+
+        static string fnCondicionesFijas(int iPeriodo)
+        {
+            return "\r\nWHERE (tbl_activofijo.deleted = 0) AND (tbl_activofijo.periodoid = " + iPeriodo + ")";
+        }
+
+        [Fact]
+        public void BuscarActivo2SinFiltroDevuelveLosNoEliminadosDelPeriodo()
+        {
+            int iA, iB, iC;
+            TDatosActivo d = fnTresActivos(out iA, out iB, out iC);
+            using (frmMain frm = fnEntrar("admin", "admin"))
+            using (TfrmBuscarActivo2 frmBuscar = new TfrmBuscarActivo2(frm))
+            {
+                frmBuscar.Show();
+                fnLlamar(frmBuscar, "btnAceptar_Click", null, null);
+                Assert.Equal(fnCondicionesFijas(d.iPeriodo) + " ", frmBuscar.sWhereSQL);
+                List<int> lIds = TDatosActivo.fnIds(frm.objNegocio.fnGetActivosPersonalizado(frmBuscar.sSentenciaSQL));
+                Assert.Contains(iA, lIds);
+                Assert.Contains(iC, lIds);
+                Assert.DoesNotContain(iB, lIds);
+            }
+        }
+
+        [Fact]
+        public void BuscarActivo2PorDescripcionHabilitaSuOperadorYFiltra()
+        {
+            int iA, iB, iC;
+            TDatosActivo d = fnTresActivos(out iA, out iB, out iC);
+            using (frmMain frm = fnEntrar("admin", "admin"))
+            using (TfrmBuscarActivo2 frmBuscar = new TfrmBuscarActivo2(frm))
+            {
+                frmBuscar.Show();
+                ComboBox cbDescripcionOperador = fnCampo<ComboBox>(frmBuscar, "cbDescripcionOperador");
+                Assert.False(cbDescripcionOperador.Enabled);
+                fnCampo<TextBox>(frmBuscar, "txtDescripcion").Text = "MESA " + d.sClave;
+                Assert.True(cbDescripcionOperador.Enabled);
+                cbDescripcionOperador.SelectedIndex = 3;
+                fnLlamar(frmBuscar, "btnAceptar_Click", null, null);
+                Assert.Equal(fnCondicionesFijas(d.iPeriodo) + "  AND (tbl_activofijo.descripcion LIKE 'MESA " + d.sClave + "%')", frmBuscar.sWhereSQL);
+                Assert.Equal(new List<int> { iA }, TDatosActivo.fnIds(frm.objNegocio.fnGetActivosPersonalizado(frmBuscar.sSentenciaSQL)));
+            }
+        }
+
+        // The clause starts with the fixed conditions with or without a filter. The centre is set as its picker sets it.
+        [Fact]
+        public void BuscarActivo1EmpiezaPorLasCondicionesFijasYFiltraPorCentro()
+        {
+            int iA, iB, iC;
+            TDatosActivo d = fnTresActivos(out iA, out iB, out iC);
+            using (frmMain frm = fnEntrar("admin", "admin"))
+            using (TfrmBuscarActivo1 frmBuscar = new TfrmBuscarActivo1(frm, true))
+            {
+                frmBuscar.Show();
+                fnLlamar(frmBuscar, "btnAceptar_Click", null, null);
+                Assert.Equal(fnCondicionesFijas(d.iPeriodo), frmBuscar.sWhereSQL);
+
+                fnInfo(frmBuscar, "sCentroCosto").SetValue(frmBuscar, d.sClave + "01");
+                fnCampo<TextBox>(frmBuscar, "txtCentroCostos").Text = "CENTRO " + d.sClave;
+                fnLlamar(frmBuscar, "btnAceptar_Click", null, null);
+                Assert.Equal(fnCondicionesFijas(d.iPeriodo) + " AND (tbl_centrocosto.cent_codigo LIKE '" + d.sClave + "01%')", frmBuscar.sWhereSQL);
+                Assert.Equal(new List<int> { iA }, TDatosActivo.fnIds(frm.objNegocio.fnGetActivosPersonalizado(frmBuscar.sSentenciaSQL.Trim())));
+            }
+        }
+
+        // frmMain: the Window menu of the MDI children
+
+        [Fact]
+        public void VentanaDeDetalleEntraYSaleDelMenuVentana()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            string sCategoria = "CATEGORIA " + TDatosPrueba.fnUnico();
+            TDatosPrueba.fnNuevaCategoria(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCategoria);
+            objNegocio.fnDestroy();
+
+            using (frmMain frm = fnEntrar("admin", "admin"))
+            {
+                ToolStripMenuItem windowsMenu = fnCampo<ToolStripMenuItem>(frm, "windowsMenu");
+                int iItems = windowsMenu.DropDownItems.Count, iVentana = frm.iMenuVentanaCount + 1;
+                TreeView tvCategoria = fnCampo<TreeView>(frm, "tvCategoria");
+                tvCategoria.SelectedNode = fnNodo(tvCategoria.Nodes, sCategoria);
+                fnLlamar(frm, "tvCategoria_NodeMouseDoubleClick", null, null);
+
+                Form frmDetalle = frm.mnuMatriz[iVentana].ftmFormulario;
+                ToolStripMenuItem mnuVentana = frm.mnuMatriz[iVentana].mnuSubMenu;
+                Assert.IsType<TfrmDetalleCategoria>(frmDetalle);
+                Assert.Same(frm, frmDetalle.MdiParent);
+                Assert.Equal(iVentana, frm.iMenuVentanaCount);
+                Assert.Equal(iVentana, frmDetalle.Tag);
+                Assert.Equal(iVentana, mnuVentana.Tag);
+                Assert.Equal("Detalle categoria - " + sCategoria, mnuVentana.Text);
+                Assert.Equal(iItems + 1, windowsMenu.DropDownItems.Count);
+                Assert.True(windowsMenu.DropDownItems.Contains(mnuVentana));
+                Assert.True(fnCampo<bool>(frm, "bDetalleCategoria"));
+
+                frmDetalle.Close();
+                Assert.Equal(iItems, windowsMenu.DropDownItems.Count);
+                Assert.False(windowsMenu.DropDownItems.Contains(mnuVentana));
+                Assert.Null(frm.mnuMatriz[iVentana].mnuSubMenu);
+                Assert.Null(frm.mnuMatriz[iVentana].ftmFormulario);
+                Assert.Equal(iVentana - 1, frm.iMenuVentanaCount);
+                Assert.False(fnCampo<bool>(frm, "bDetalleCategoria"));
+            }
+        }
+    }
+}
