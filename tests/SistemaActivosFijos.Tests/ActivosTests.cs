@@ -64,9 +64,9 @@ namespace SistemaActivosFijos.Tests
             Assert.Equal(dt.AddDays(10), Convert.ToDateTime(dr["fvoucherregistrocompra"]));
             Assert.Equal(d.sClave + "01", dr["cent_codigo"].ToString());
             Assert.Equal(d.sCuenta, dr["cuen_codigo"].ToString().Trim());
-            Assert.Equal("EQUIPOS " + d.sClave, dr["cuen_desc"].ToString().Trim());
+            Assert.Equal("CUENTA " + d.sCuenta, dr["cuen_desc"].ToString().Trim());
             Assert.Equal("R" + d.sClave, dr["entc_ruc"].ToString());
-            Assert.Equal("PROVEEDOR " + d.sClave, dr["entc_razonsoc"].ToString());
+            Assert.Equal("PROVEEDOR R" + d.sClave, dr["entc_razonsoc"].ToString());
             Assert.Equal("", dr["finventario"].ToString());
             Assert.Equal(d.iLocacion, Convert.ToInt32(dr["locacionid"]));
             Assert.Equal(new[] { 10, 1400.25, 10.5, 1, 3.5, 1 }, new[] { Convert.ToDouble(dr["cuendepre"]),

@@ -1,7 +1,7 @@
 using System;
 using CoreFunctions;
 using Xunit;
-using static SistemaActivosFijos.Tests.TDatosPrueba;
+using static SistemaActivosFijos.Tests.TDatosActivo;
 
 namespace SistemaActivosFijos.Tests
 {
@@ -106,21 +106,22 @@ namespace SistemaActivosFijos.Tests
         {
             TNegocio objNegocio = TBaseDatos.fnConectar();
             int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
-            TOrganizacionPrueba o = fnNuevoActivo(objNegocio, iPeriodo);
+            TDatosActivo d = new TDatosActivo(objNegocio);
+            Assert.True(d.fnGuardar(objNegocio, "ACTIVO") > 0);
 
-            Assert.Equal(1, objNegocio.fnDeleteCentroCostos(o.iCentro, iAdmin));
-            Assert.Equal(1, objNegocio.fnDeleteLocacion(o.iLocacion, iAdmin));
-            Assert.Equal(1, objNegocio.fnDeleteCategoria(o.iCategoria, iAdmin));
-            Assert.Equal(1, objNegocio.fnDeleteTrabajador(o.iTrabajador));
-            Assert.Equal(1, objNegocio.fnDeleteProveedor(o.iProveedor, iAdmin));
-            Assert.ThrowsAny<Exception>(() => objNegocio.fnDeleteCuenta(o.iCuenta));
+            Assert.Equal(1, objNegocio.fnDeleteCentroCostos(d.iCentro, iAdmin));
+            Assert.Equal(1, objNegocio.fnDeleteLocacion(d.iLocacion, iAdmin));
+            Assert.Equal(1, objNegocio.fnDeleteCategoria(d.iCategoria, iAdmin));
+            Assert.Equal(1, objNegocio.fnDeleteTrabajador(d.iTrabajador));
+            Assert.Equal(1, objNegocio.fnDeleteProveedor(d.iProveedor, iAdmin));
+            Assert.ThrowsAny<Exception>(() => objNegocio.fnDeleteCuenta(d.iCuenta));
 
-            Assert.NotNull(fnFila(objNegocio.fnGetCentroCostos(iPeriodo), 0, o.iCentro.ToString()));
-            Assert.NotNull(fnFila(objNegocio.fnGetLocacion(iPeriodo), 0, o.iLocacion.ToString()));
-            Assert.NotNull(fnFila(objNegocio.fnGetCategorias(iPeriodo), 0, o.iCategoria.ToString()));
-            Assert.NotNull(fnFila(objNegocio.fnGetEmpleados(), 0, o.iTrabajador.ToString()));
-            Assert.Equal(o.iProveedor, objNegocio.fnExistsRUC("2" + o.sCodigo));
-            Assert.NotNull(fnFila(objNegocio.fnGetCuentas(iPeriodo), 0, o.iCuenta.ToString()));
+            Assert.NotNull(fnFila(objNegocio.fnGetCentroCostos(iPeriodo), 0, d.iCentro.ToString()));
+            Assert.NotNull(fnFila(objNegocio.fnGetLocacion(iPeriodo), 0, d.iLocacion.ToString()));
+            Assert.NotNull(fnFila(objNegocio.fnGetCategorias(iPeriodo), 0, d.iCategoria.ToString()));
+            Assert.NotNull(fnFila(objNegocio.fnGetEmpleados(), 0, d.iTrabajador.ToString()));
+            Assert.Equal(d.iProveedor, objNegocio.fnExistsRUC("R" + d.sClave));
+            Assert.NotNull(fnFila(objNegocio.fnGetCuentas(iPeriodo), 0, d.iCuenta.ToString()));
             objNegocio.fnDestroy();
         }
     }

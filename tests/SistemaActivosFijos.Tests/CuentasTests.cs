@@ -1,7 +1,7 @@
 using System;
 using CoreFunctions;
 using Xunit;
-using static SistemaActivosFijos.Tests.TDatosPrueba;
+using static SistemaActivosFijos.Tests.TDatosActivo;
 
 namespace SistemaActivosFijos.Tests
 {

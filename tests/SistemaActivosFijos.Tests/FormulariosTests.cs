@@ -64,17 +64,17 @@ namespace SistemaActivosFijos.Tests
         {
             TNegocio objNegocio = TBaseDatos.fnConectar();
             TDatosActivo d = new TDatosActivo(objNegocio);
-            string sPeriodo = TDatosPrueba.fnFila(objNegocio.fnGetPeriodos(), 0, d.iPeriodo.ToString())[1];
+            string sPeriodo = TDatosActivo.fnFila(objNegocio.fnGetPeriodos(), 0, d.iPeriodo.ToString())[1];
             objNegocio.fnDestroy();
 
             using (frmMain frm = fnEntrar("admin", "admin"))
             {
                 Assert.Equal(d.iPeriodo, frm.iCurrentPeriodoID);
                 Assert.False(frm.bPeriodoBloqueado);
-                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvCentroCosto").Nodes, "CENTRO " + d.sClave));
-                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvLocalizacion").Nodes, "LOCAL " + d.sClave));
+                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvCentroCosto").Nodes, "CENTRO " + d.sClave + "01"));
+                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvLocalizacion").Nodes, "LOCACION " + d.sClave + "01"));
                 Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvCategoria").Nodes, "CATEGORIA " + d.sClave));
-                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvVista").Nodes, "PEREZ " + d.sClave + "; JUAN"));
+                Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvVista").Nodes, "PATERNO MATERNO; NOMBRE " + d.sClave + "1"));
                 Assert.Equal("User: admin", fnCampo<ToolStripStatusLabel>(frm, "lblUsuario").Text);
                 Assert.Equal("Periodo: " + sPeriodo, fnCampo<ToolStripStatusLabel>(frm, "lblPeriodo").Text);
                 Assert.Equal("¡¡ Periodo Activo !!", fnCampo<ToolStripStatusLabel>(frm, "lblMensaje2").Text);
@@ -106,9 +106,9 @@ namespace SistemaActivosFijos.Tests
         public void ElRolDecideMoverYEliminarEnLaBarra(int iRol, bool bMoverA, bool bEliminar)
         {
             TNegocio objNegocio = TBaseDatos.fnConectar();
-            string sCodigo = TDatosPrueba.fnUnico();
-            TDatosPrueba.fnNuevoCentro(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCodigo, "");
-            objNegocio.fnSaveSystemUser("u" + sCodigo, "clave", "JOSE", "PEREZ", "RUIZ", "12345678", "AV. 1", "555", iRol, TDatosPrueba.iAdmin);
+            string sCodigo = TDatosActivo.fnUnico();
+            TDatosActivo.fnNuevoCentro(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCodigo, "");
+            objNegocio.fnSaveSystemUser("u" + sCodigo, "clave", "JOSE", "PEREZ", "RUIZ", "12345678", "AV. 1", "555", iRol, TDatosActivo.iAdmin);
             objNegocio.fnDestroy();
 
             using (frmMain frm = fnEntrar("u" + sCodigo, "clave"))
@@ -131,10 +131,10 @@ namespace SistemaActivosFijos.Tests
         {
             TNegocio objNegocio = TBaseDatos.fnConectar();
             int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
-            string sPadre = TDatosPrueba.fnUnico();
-            TDatosPrueba.fnNuevoCentro(objNegocio, iPeriodo, sPadre, "");
+            string sPadre = TDatosActivo.fnUnico();
+            TDatosActivo.fnNuevoCentro(objNegocio, iPeriodo, sPadre, "");
             foreach (string sHijo in new[] { ".03", ".07", ".99" })
-                TDatosPrueba.fnNuevoCentro(objNegocio, iPeriodo, sPadre + sHijo, sPadre);
+                TDatosActivo.fnNuevoCentro(objNegocio, iPeriodo, sPadre + sHijo, sPadre);
             objNegocio.fnDestroy();
 
             using (frmMain frm = fnEntrar("admin", "admin"))
@@ -239,7 +239,7 @@ namespace SistemaActivosFijos.Tests
                 Assert.Equal(fnCondicionesFijas(d.iPeriodo), frmBuscar.sWhereSQL);
 
                 fnInfo(frmBuscar, "sCentroCosto").SetValue(frmBuscar, d.sClave + "01");
-                fnCampo<TextBox>(frmBuscar, "txtCentroCostos").Text = "CENTRO " + d.sClave;
+                fnCampo<TextBox>(frmBuscar, "txtCentroCostos").Text = "CENTRO " + d.sClave + "01";
                 fnLlamar(frmBuscar, "btnAceptar_Click", null, null);
                 Assert.Equal(fnCondicionesFijas(d.iPeriodo) + " AND (tbl_centrocosto.cent_codigo LIKE '" + d.sClave + "01%')", frmBuscar.sWhereSQL);
                 Assert.Equal(new List<int> { iA }, TDatosActivo.fnIds(frm.objNegocio.fnGetActivosPersonalizado(frmBuscar.sSentenciaSQL.Trim())));
@@ -252,8 +252,8 @@ namespace SistemaActivosFijos.Tests
         public void VentanaDeDetalleEntraYSaleDelMenuVentana()
         {
             TNegocio objNegocio = TBaseDatos.fnConectar();
-            string sCategoria = "CATEGORIA " + TDatosPrueba.fnUnico();
-            TDatosPrueba.fnNuevaCategoria(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCategoria);
+            string sCategoria = "CATEGORIA " + TDatosActivo.fnUnico();
+            TDatosActivo.fnNuevaCategoria(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCategoria);
             objNegocio.fnDestroy();
 
             using (frmMain frm = fnEntrar("admin", "admin"))

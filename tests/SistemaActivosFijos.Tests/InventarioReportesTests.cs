@@ -71,15 +71,15 @@ namespace SistemaActivosFijos.Tests
             int iActivo = d.fnGuardar(objNegocio, "CAMARA", dCosto: 200, iMoneda: 2, dCambio: 4);
             string sEtiqueta = d.sCuenta + "000001";
             string sActivo = "activofijoid=" + iActivo + " etiqueta=" + sEtiqueta + " descripcion=CAMARA fcompra=20090315";
-            string sComunes = sActivo + " cent_desc=CENTRO " + d.sClave + " cuen_codigo=" + d.sCuenta + " trab_nombres=JUAN trab_apellidos=PEREZ "
-                + d.sClave + " situacion=0 condicion=BUENO costocompra=800 tipomoneda=2 tipocambio=4";
+            string sComunes = sActivo + " cent_desc=CENTRO " + d.sClave + "01 cuen_codigo=" + d.sCuenta + " trab_nombres=NOMBRE " + d.sClave
+                + "1 trab_apellidos=PATERNO MATERNO situacion=0 condicion=BUENO costocompra=800 tipomoneda=2 tipocambio=4";
 
             Assert.Equal(sComunes, string.Join(" ", fnFila(objNegocio.fnGetActivosReporte1(d.iPeriodo), iActivo)));
             Assert.Equal(sComunes + " cent_codigo=" + d.sClave + "01", string.Join(" ", fnFila(objNegocio.fnGetCentrosReporte1(d.iPeriodo), iActivo)));
-            Assert.Equal("activofijoid=" + iActivo + " etiqueta=" + sEtiqueta + " descripcion=CAMARA cent_desc=CENTRO " + d.sClave,
+            Assert.Equal("activofijoid=" + iActivo + " etiqueta=" + sEtiqueta + " descripcion=CAMARA cent_desc=CENTRO " + d.sClave + "01",
                 string.Join(" ", fnFila(objNegocio.fnGetCodigosActivosReporte1(d.iPeriodo), iActivo)));
-            Assert.Equal(sActivo + " cuen_codigo=" + d.sCuenta + " cuen_desc=EQUIPOS " + d.sClave + " cuendepre=10 cent_desc=CENTRO "
-                + d.sClave + " costocompra=800", string.Join(" ", fnFila(objNegocio.fnGetCuentasActivosReporte1(d.iPeriodo), iActivo)));
+            Assert.Equal(sActivo + " cuen_codigo=" + d.sCuenta + " cuen_desc=CUENTA " + d.sCuenta + " cuendepre=10 cent_desc=CENTRO "
+                + d.sClave + "01 costocompra=800", string.Join(" ", fnFila(objNegocio.fnGetCuentasActivosReporte1(d.iPeriodo), iActivo)));
             objNegocio.fnDestroy();
         }
     }

@@ -7,50 +7,54 @@ using Xunit;
 namespace SistemaActivosFijos.Tests
 {
     // One set of master data of its own in the active period (two of each, so a move or a change has a
-    // destination), made through TNegocio as the program makes it, and the assets the tests save on it.
+    // destination), made through TNegocio as the program makes it with unique codes and names, and the assets
+    // the tests save on it. The static builders make one row each.
     public class TDatosActivo
     {
-        static int iContador;
+        public const int iAdmin = 1;
+        static long lUltimo;
         public int iPeriodo, iCentro, iCentro2, iCuenta, iTrabajador, iTrabajador2, iProveedor, iCategoria, iCategoria2, iLocacion;
         public string sClave, sCuenta;
 
         public TDatosActivo(TNegocio objNegocio)
         {
             iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
-            sClave = (DateTime.Now.Ticks / 10000 % 100000000).ToString("00000000") + (++iContador % 100).ToString("00");
+            sClave = fnUnico();
             sCuenta = "9" + sClave;
-
-            Assert.Equal(1, objNegocio.fnSaveCentroCostos(iPeriodo.ToString(), sClave + "01", "", "CENTRO " + sClave, iPeriodo, 1));
-            Assert.Equal(1, objNegocio.fnSaveCentroCostos(iPeriodo.ToString(), sClave + "02", "", "CENTRO 2 " + sClave, iPeriodo, 1));
-            iCentro = fnId(objNegocio.fnGetCentroCostos(iPeriodo), 2, sClave + "01");
-            iCentro2 = fnId(objNegocio.fnGetCentroCostos(iPeriodo), 2, sClave + "02");
-            Assert.Equal(1, objNegocio.fnSaveLocacion(iPeriodo.ToString(), sClave + "01", "", "LOCAL " + sClave, iPeriodo, 1));
-            iLocacion = fnId(objNegocio.fnGetLocacion(iPeriodo), 2, sClave + "01");
-            Assert.Equal(1, objNegocio.fnSaveCuenta(sCuenta, "", "EQUIPOS " + sClave, 10, iPeriodo));
-            iCuenta = fnId(objNegocio.fnGetCuentas(iPeriodo), 1, sCuenta);
-            objNegocio.fnSaveCategoria("CATEGORIA " + sClave, "", iPeriodo, 1);
-            objNegocio.fnSaveCategoria("CATEGORIA 2 " + sClave, "", iPeriodo, 1);
-            iCategoria = fnId(objNegocio.fnGetCategorias(iPeriodo), 1, "CATEGORIA " + sClave);
-            iCategoria2 = fnId(objNegocio.fnGetCategorias(iPeriodo), 1, "CATEGORIA 2 " + sClave);
-            objNegocio.fnSaveTrabajador("JUAN", "PEREZ", sClave, sClave + "1", 1);
-            objNegocio.fnSaveTrabajador("ANA", "LOPEZ", sClave, sClave + "2", 1);
-            iTrabajador = fnId(objNegocio.fnGetEmpleados(), 3, sClave + "1");
-            iTrabajador2 = fnId(objNegocio.fnGetEmpleados(), 3, sClave + "2");
-            objNegocio.fnSaveProveedor("R" + sClave, "PROVEEDOR " + sClave, "AV. LIMA 1", 1);
-            iProveedor = fnId(objNegocio.fnGetProveedoresXRuc("R" + sClave), 1, "R" + sClave);
-            Assert.True(iCentro > 0 && iCentro2 > 0 && iLocacion > 0 && iCuenta > 0 && iCategoria > 0 && iCategoria2 > 0
-                && iTrabajador > 0 && iTrabajador2 > 0 && iProveedor > 0);
+            iCentro = fnNuevoCentro(objNegocio, iPeriodo, sClave + "01", "");
+            iCentro2 = fnNuevoCentro(objNegocio, iPeriodo, sClave + "02", "");
+            iLocacion = fnNuevaLocacion(objNegocio, iPeriodo, sClave + "01", "");
+            iCuenta = fnNuevaCuenta(objNegocio, iPeriodo, sCuenta, "");
+            iCategoria = fnNuevaCategoria(objNegocio, iPeriodo, "CATEGORIA " + sClave);
+            iCategoria2 = fnNuevaCategoria(objNegocio, iPeriodo, "CATEGORIA 2 " + sClave);
+            iTrabajador = fnNuevoTrabajador(objNegocio, sClave + "1");
+            iTrabajador2 = fnNuevoTrabajador(objNegocio, sClave + "2");
+            iProveedor = fnNuevoProveedor(objNegocio, "R" + sClave);
+            Assert.True(iProveedor > 0);
         }
 
-        // the id (column 0) of the row whose column iColumna holds sValor
-        static int fnId(DbDataReader drDatos, int iColumna, string sValor)
+        // Ten digits, different on every call: a code that ends in two digits, a RUC, a name.
+        public static string fnUnico()
         {
-            int iId = 0;
+            long lValor = DateTime.Now.Ticks / 100 % 10000000000;
+            lUltimo = lValor > lUltimo ? lValor : lUltimo + 1;
+            return lUltimo.ToString("D10");
+        }
+
+        // The row whose column iColumna reads sValor, as text; null if there is none. Closes the reader.
+        public static string[] fnFila(DbDataReader drDatos, int iColumna, string sValor)
+        {
+            string[] aFila = null;
             while (drDatos.Read())
-                if (drDatos[iColumna].ToString() == sValor)
-                    iId = int.Parse(drDatos[0].ToString());
+            {
+                if (drDatos[iColumna].ToString() != sValor)
+                    continue;
+                aFila = new string[drDatos.FieldCount];
+                for (int i = 0; i < aFila.Length; i++)
+                    aFila[i] = drDatos[i].ToString();
+            }
             drDatos.Close();
-            return iId;
+            return aFila;
         }
 
         // column 0 of every row, as the windows read the asset id back
@@ -61,6 +65,42 @@ namespace SistemaActivosFijos.Tests
                 lIds.Add(Convert.ToInt32(drDatos[0]));
             drDatos.Close();
             return lIds;
+        }
+
+        public static int fnNuevoCentro(TNegocio objNegocio, int iPeriodo, string sCodigo, string sPadre)
+        {
+            Assert.Equal(1, objNegocio.fnSaveCentroCostos(iPeriodo.ToString(), sCodigo, sPadre, "CENTRO " + sCodigo, iPeriodo, iAdmin));
+            return int.Parse(fnFila(objNegocio.fnGetCentroCostos(iPeriodo), 2, sCodigo)[0]);
+        }
+
+        public static int fnNuevaLocacion(TNegocio objNegocio, int iPeriodo, string sCodigo, string sPadre)
+        {
+            Assert.Equal(1, objNegocio.fnSaveLocacion(iPeriodo.ToString(), sCodigo, sPadre, "LOCACION " + sCodigo, iPeriodo, iAdmin));
+            return int.Parse(fnFila(objNegocio.fnGetLocacion(iPeriodo), 2, sCodigo)[0]);
+        }
+
+        public static int fnNuevaCategoria(TNegocio objNegocio, int iPeriodo, string sNombre)
+        {
+            objNegocio.fnSaveCategoria(sNombre, "DESCRIPCION " + sNombre, iPeriodo, iAdmin);
+            return int.Parse(fnFila(objNegocio.fnGetCategorias(iPeriodo), 1, sNombre)[0]);
+        }
+
+        public static int fnNuevoTrabajador(TNegocio objNegocio, string sDni)
+        {
+            objNegocio.fnSaveTrabajador("NOMBRE " + sDni, "PATERNO", "MATERNO", sDni, iAdmin);
+            return int.Parse(fnFila(objNegocio.fnGetEmpleados(), 3, sDni)[0]);
+        }
+
+        public static int fnNuevoProveedor(TNegocio objNegocio, string sRuc)
+        {
+            objNegocio.fnSaveProveedor(sRuc, "PROVEEDOR " + sRuc, "DIRECCION", iAdmin);
+            return objNegocio.fnExistsRUC(sRuc);
+        }
+
+        public static int fnNuevaCuenta(TNegocio objNegocio, int iPeriodo, string sCodigo, string sPadre)
+        {
+            Assert.Equal(1, objNegocio.fnSaveCuenta(sCodigo, sPadre, "CUENTA " + sCodigo, 10, iPeriodo));
+            return int.Parse(fnFila(objNegocio.fnGetCuentas(iPeriodo), 1, sCodigo)[0]);
         }
 
         // an asset as TfrmNewActivo saves it, with the label the window asks for its account; the id of the first copy

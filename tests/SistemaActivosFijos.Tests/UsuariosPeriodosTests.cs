@@ -1,7 +1,7 @@
 using System.Data.Common;
 using CoreFunctions;
 using Xunit;
-using static SistemaActivosFijos.Tests.TDatosPrueba;
+using static SistemaActivosFijos.Tests.TDatosActivo;
 
 namespace SistemaActivosFijos.Tests
 {
@@ -85,22 +85,25 @@ namespace SistemaActivosFijos.Tests
         {
             TNegocio objNegocio = TBaseDatos.fnConectar();
             int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
-            TOrganizacionPrueba o = fnNuevoActivo(objNegocio, iPeriodo);
-            int iHijo = fnNuevoCentro(objNegocio, iPeriodo, o.sCodigo + ".01", o.sCodigo);
+            TDatosActivo d = new TDatosActivo(objNegocio);
+            int iActivo = d.fnGuardar(objNegocio, "ACTIVO");
+            Assert.True(iActivo > 0);
+            string sCentro = d.sClave + "01";
+            int iHijo = fnNuevoCentro(objNegocio, iPeriodo, sCentro + ".01", sCentro);
 
             Assert.Equal(iPeriodo + 1, objNegocio.fnClosePeriodo(iPeriodo, "PERIODO " + (iPeriodo + 1), iAdmin));
             Assert.Equal(iPeriodo + 1, TBaseDatos.fnPeriodoActivo(objNegocio));
             Assert.Equal("PERIODO " + (iPeriodo + 1), fnFila(objNegocio.fnGetPeriodos(), 0, (iPeriodo + 1).ToString())[1]);
-            string[] aHijo = fnFila(objNegocio.fnGetCentroCostos(iPeriodo + 1), 2, o.sCodigo + ".01");
-            Assert.Equal(new[] { o.sCodigo, "CENTRO " + o.sCodigo + ".01" }, new[] { aHijo[3], aHijo[4] });
+            string[] aHijo = fnFila(objNegocio.fnGetCentroCostos(iPeriodo + 1), 2, sCentro + ".01");
+            Assert.Equal(new[] { sCentro, "CENTRO " + sCentro + ".01" }, new[] { aHijo[3], aHijo[4] });
             Assert.NotEqual(iHijo.ToString(), aHijo[0]);
-            string[] aCentro = fnFila(objNegocio.fnGetCentroCostos(iPeriodo + 1), 2, o.sCodigo);
-            Assert.NotNull(fnFila(objNegocio.fnGetLocacion(iPeriodo + 1), 2, o.sCodigo));
-            Assert.NotNull(fnFila(objNegocio.fnGetCategorias(iPeriodo + 1), 1, "CATEGORIA " + o.sCodigo));
-            Assert.NotNull(fnFila(objNegocio.fnGetCuentas(iPeriodo + 1), 1, o.sCodigo));
+            string[] aCentro = fnFila(objNegocio.fnGetCentroCostos(iPeriodo + 1), 2, sCentro);
+            Assert.NotNull(fnFila(objNegocio.fnGetLocacion(iPeriodo + 1), 2, d.sClave + "01"));
+            Assert.NotNull(fnFila(objNegocio.fnGetCategorias(iPeriodo + 1), 1, "CATEGORIA " + d.sClave));
+            Assert.NotNull(fnFila(objNegocio.fnGetCuentas(iPeriodo + 1), 1, d.sCuenta));
             DbDataReader drActivos = objNegocio.fnGetActivosXCentroCostos(int.Parse(aCentro[0]), iPeriodo + 1);
             Assert.True(drActivos.Read());
-            Assert.NotEqual(o.iActivo, int.Parse(drActivos[0].ToString()));
+            Assert.NotEqual(iActivo, int.Parse(drActivos[0].ToString()));
             drActivos.Close();
 
             Assert.Equal(0, objNegocio.fnClosePeriodo(iPeriodo, "OTRA VEZ", iAdmin));
