@@ -489,8 +489,9 @@ namespace SistemaActivosFijos
                 Histerico = 2;    
             }
 
-            // This compares the use date regardless of whether its picker is checked.
-            if (dtFechaUso.Value < FechaCompra)
+            // This compares the use date regardless of whether its picker is checked; the pickers
+            // show dates, so their times (the moment each picker was built) are left out.
+            if (dtFechaUso.Value.Date < FechaCompra.Date)
             {
                 Histerico = 7;
             }

@@ -84,11 +84,19 @@ namespace SistemaActivosFijos
             MatrizPeriodos = new int[100];
             fnLoadPeriodos();
             cbTipoBusqueda.SelectedIndex = 0;
+            // Mono lays a toolbar text box out as wide as its text, none while it is empty.
+            txtCodigoBuscar.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
+            foreach (Control ctlControl in this.Controls)
+            {
+                if (ctlControl is MdiClient)
+                    ctlControl.Enter += new EventHandler(frmMain_MdiChildActivate);
+            }
         }
 
         private void frmMain_MdiChildActivate(object sender, EventArgs e)
         {
-            // Mono raises no Enter on an MDI child that becomes active, and each child sets
+            // Mono raises no Enter on an MDI child when it becomes active or when the focus comes
+            // back to it from the trees (only the MDI client area gets Enter), and each child sets
             // iObjetoFocus in its Enter handler; so the active child's Enter is raised here.
             if (this.ActiveMdiChild != null)
             {
@@ -599,6 +607,7 @@ namespace SistemaActivosFijos
             bSessionIniciada = false;
             iCurrentUserID = 0;
             fnAsignarRoles(iCurrentUserID);
+            btnNuevo.Enabled = btnPropiedades.Enabled = btnMoverA.Enabled = btnEliminar.Enabled = btnRefrescar.Enabled = btnPrintBarcode.Enabled = false;
             tvCentroCosto.Nodes.Clear();
             tvLocalizacion.Nodes.Clear();
             tvCategoria.Nodes.Clear();
