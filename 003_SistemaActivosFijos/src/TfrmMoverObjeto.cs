@@ -24,26 +24,11 @@ namespace SistemaActivosFijos
             lblOrigen.Text = sDescripcionX;
         }
 
-        /// <summary>
-        /// Position of a kind in cbDestino and in the coding of fnMoverToX: cost centre 0, category 1, employee 2.
-        /// </summary>
-        private int fnIndiceTipo(TIPOMOVER iTipo)
-        {
-            switch (iTipo)
-            {
-                case TIPOMOVER.CENTROCOSTOS:
-                    return 0;
-                case TIPOMOVER.CATEGORIA:
-                    return 1;
-                default:
-                    return 2;
-            }
-        }
-
         private void TfrmMoverObjeto_Load(object sender, EventArgs e)
         {
-            // The origin's own kind is proposed; choosing a kind loads its list.
-            cbDestino.SelectedIndex = fnIndiceTipo(iTipoOrigen);
+            // The origin's own kind is proposed; choosing a kind loads its list. TIPOMOVER counts from 1, the
+            // list (cost centre, category, employee, as in the coding of fnMoverToX) from 0.
+            cbDestino.SelectedIndex = (int)iTipoOrigen - 1;
         }
 
         /// <summary>
@@ -95,7 +80,7 @@ namespace SistemaActivosFijos
                 MessageBox.Show(this, "Seleccione el destino; un centro de costos no debe tener subcentros", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            int iOrigen = fnIndiceTipo(iTipoOrigen);
+            int iOrigen = (int)iTipoOrigen - 1;
             if (cbDestino.SelectedIndex == iOrigen && (int)ndoDestino.Tag == iOrigenID)
             {
                 MessageBox.Show(this, "El destino es el mismo que el origen", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
