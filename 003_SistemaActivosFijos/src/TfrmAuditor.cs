@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.Common;
+using System.Text.RegularExpressions;
 
 
 namespace SistemaActivosFijos
@@ -35,14 +36,15 @@ namespace SistemaActivosFijos
 
         private void btnBuscar_Click(object sender, EventArgs e)
         {
-            // Filters the loaded rows by the column of the checked option and the text beside it;
-            // with no option checked every row shows again.
+            // Filters the loaded rows by the column of the checked option and the text beside it,
+            // matched literally (the LIKE wildcards and brackets are bracketed); with no option
+            // checked every row shows again.
             string sColumna = "", sTexto = "";
             if (rbObjetoAfectado.Checked) { sColumna = "objetoafectado"; sTexto = txtObjetoAfectado.Text; }
             if (rbObjetoAfectado2.Checked) { sColumna = "objetoafectado2"; sTexto = txtObjetoAfectado2.Text; }
             if (rbObjetoModificador.Checked) { sColumna = "objetomodificador"; sTexto = txtObjetoModificador.Text; }
             if (rbDetalle.Checked) { sColumna = "detalle"; sTexto = txtDetalle.Text; }
-            ((DataTable)dgVisor.DataSource).DefaultView.RowFilter = sColumna == "" ? "" : sColumna + " LIKE '%" + sTexto.Replace("'", "''") + "%'";
+            ((DataTable)dgVisor.DataSource).DefaultView.RowFilter = sColumna == "" ? "" : sColumna + " LIKE '%" + Regex.Replace(sTexto.Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%'";
         }
     }
 }

@@ -23,7 +23,12 @@ namespace SistemaActivosFijos
 		private void btnAceptar_Click(object sender, EventArgs e)
 		{
 			// fnClosePeriodo gives the new period's id, or 0 when the current period is not the open one.
-			if (frmPadre.objNegocio.fnClosePeriodo(frmPadre.iCurrentPeriodoID, txtDescripcion.Text.Trim(), frmPadre.iCurrentUserID) > 0)
+			// The new period is named in the login's list, so it needs a description.
+			if (txtDescripcion.Text.Trim().Length == 0)
+			{
+				MessageBox.Show(this, "Escriba la descripcion del nuevo periodo.", "Periodo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
+			else if (frmPadre.objNegocio.fnClosePeriodo(frmPadre.iCurrentPeriodoID, txtDescripcion.Text.Trim(), frmPadre.iCurrentUserID) > 0)
 			{
 				this.DialogResult = DialogResult.OK;
 			}

@@ -319,6 +319,9 @@ namespace SistemaActivosFijos
 		private void tmrActualizarBaja_Tick(object sender, System.EventArgs e)
 		{
 			fnMensajeActivoBaja();
+			// Mono raises no ValueChanged when the sale date's box is ticked, so the sale fields
+			// follow the box here.
+			txtVentaValor.Enabled = cbVentaMoneda.Enabled = txtVentaComentario.Enabled = dtFechaVenta.Checked;
 		}
 
 		private void lblDepresiacion_Click(object sender, System.EventArgs e)

@@ -183,7 +183,7 @@ namespace SistemaActivosFijos
         /// Proposes the next child code: the highest two-digit suffix among existing children plus
         /// one, zero-padded, joined to this node's code with a dot. Example: children "01.03" and
         /// "01.07" under "01" give "01.08". Suffix 99 is skipped when finding the highest. A
-        /// childless node gets ".01"; the root, whose code is empty, yields ".01" this way.
+        /// childless node gets ".01", and the root, whose code is empty, "01".
         /// </summary>
         private string fnGetCodigo(TreeNode Nodo)
         {
@@ -209,7 +209,7 @@ namespace SistemaActivosFijos
                 str3 = str2 + (str2.Length == 0 ? "" : ".") + (num2.ToString().Length >= 2 ? num2.ToString() : "0" + num2.ToString());
             }
             else
-                str3 = str2 + ".01";
+                str3 = str2 + (str2.Length == 0 ? "" : ".") + "01";
             return str3;
         }
 

@@ -75,6 +75,12 @@ namespace SistemaActivosFijos
 		{
 			try
 			{
+				if (iUserID == 0 && txtNickname.Text.Trim().Length < 3)
+				{
+					// The login accepts no name shorter than 3 characters.
+					MessageBox.Show(this, "Nombre de usuario debe tener almenos 3 caracteres", "Usuarios", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return;
+				}
 				if (iUserID == 0)
 				{
 					// A new user's password is asked for like a reset: the new one and its repetition.

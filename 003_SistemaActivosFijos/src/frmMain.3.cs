@@ -514,10 +514,16 @@ namespace SistemaActivosFijos
 		/// <summary>
 		/// Sets toolbar buttons from the focused area (iObjetoFocus), the selected node type, the
 		/// period lock and the user permissions. Must be called again whenever focus or selection
-		/// changes, which the Enter and AfterSelect handlers do.
+		/// changes, which the Enter and AfterSelect handlers do. With no session open every button
+		/// stays off.
 		/// </summary>
 		public void fnActualizarOpciones()
 		{
+			if (!bSessionIniciada)
+			{
+				btnNuevo.Enabled = btnPropiedades.Enabled = btnMoverA.Enabled = btnEliminar.Enabled = btnRefrescar.Enabled = btnPrintBarcode.Enabled = false;
+				return;
+			}
 			switch(this.iObjetoFocus)
 			{
 				case OBJETOFOCO.CENTROCOSTO :

@@ -75,7 +75,7 @@ namespace SistemaActivosFijos
                 txtUsuario.Text = fConfiguracion.fnGetStringValue(CONST_KEY_LASTUSER, "");
             }
             pnlLeftToolbar.Visible = mnuLeftToolbar.Checked = fConfiguracion.fnGetBooleanValue(CONST_KEY_TOOLBAR, true);
-            sAyudaSistema = Path.Combine(Application.StartupPath, "SistemaActivosFijos.chm");
+            sAyudaSistema = Path.Combine(Application.StartupPath, "SistemaActivosFijos.htm");
 
             // TNegocio opens the connection at once. When it fails, fnLoadPeriodos finds no
             // periods and leaves the login fields disabled.
@@ -83,6 +83,8 @@ namespace SistemaActivosFijos
             mnuMatriz = new TVentanaHija[1000];
             MatrizPeriodos = new int[100];
             fnLoadPeriodos();
+            // No session is open yet: fnAsignarRoles leaves only the login and the plain menus on.
+            fnAsignarRoles(iCurrentUserID);
             cbTipoBusqueda.SelectedIndex = 0;
             // Mono lays a toolbar text box out as wide as its text, none while it is empty.
             txtCodigoBuscar.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
@@ -607,7 +609,7 @@ namespace SistemaActivosFijos
             bSessionIniciada = false;
             iCurrentUserID = 0;
             fnAsignarRoles(iCurrentUserID);
-            btnNuevo.Enabled = btnPropiedades.Enabled = btnMoverA.Enabled = btnEliminar.Enabled = btnRefrescar.Enabled = btnPrintBarcode.Enabled = false;
+            fnActualizarOpciones();
             tvCentroCosto.Nodes.Clear();
             tvLocalizacion.Nodes.Clear();
             tvCategoria.Nodes.Clear();
@@ -623,7 +625,9 @@ namespace SistemaActivosFijos
         /// <summary>
         /// Sets the permission flags from the user's role: the administrator (RAIZ) may do
         /// everything, a user (USER) may create and edit but not delete, any other role, and
-        /// user 0 (no session), only looks.
+        /// user 0 (no session), only looks. Only the administrator manages the system users.
+        /// While no session is open only the login panel, Opciones, the Ver, Ventana and Ayuda
+        /// menus and Salir act.
         /// </summary>
         private void fnAsignarRoles(int iUserID)
         {
@@ -638,6 +642,11 @@ namespace SistemaActivosFijos
             // enabled again for each user and those handlers apply the flags set above.
             mnuAgregarNuevo.Enabled = mnuAgregarCentro.Enabled = mnuNuevaCategoria.Enabled = true;
             eliminarCategoriaToolStripMenuItem.Enabled = mnuNuevoEmpleado.Enabled = mnuEliminarEmpleado.Enabled = true;
+
+            newToolStripMenuItem.Enabled = mnuCerrarSesion.Enabled = mnuReportes.Enabled = bSessionIniciada;
+            mnuCambiarPassword.Enabled = mnuPeriodoAdmin.Enabled = mnuInventarios.Enabled = mnuAuditor.Enabled = bSessionIniciada;
+            btnAdminCuentas.Enabled = cbTipoBusqueda.Enabled = txtCodigoBuscar.Enabled = btnBuscarActivo.Enabled = bSessionIniciada;
+            mnuUserManager.Enabled = (iRol == TIPOSYSTEMUSER.RAIZ);
         }
 
         /// <summary>
@@ -674,12 +683,15 @@ namespace SistemaActivosFijos
         }
 
         /// <summary>
-        /// Shared Click handler of the Window menu items: brings the item's window forward. The
-        /// item's Tag is the window's slot in mnuMatriz.
+        /// Shared Click handler of the Window menu items: brings the item's window forward,
+        /// restored when it is minimized. The item's Tag is the window's slot in mnuMatriz.
         /// </summary>
         public void fnGeneral_OnMenuVentanaClick(object sender, EventArgs e)
         {
-            mnuMatriz[(int)((ToolStripMenuItem)sender).Tag].ftmFormulario.Activate();
+            Form frmVentana = mnuMatriz[(int)((ToolStripMenuItem)sender).Tag].ftmFormulario;
+            if (frmVentana.WindowState == FormWindowState.Minimized)
+                frmVentana.WindowState = FormWindowState.Normal;
+            frmVentana.Activate();
         }
 
         /// <summary>

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using CoreFunctions;
@@ -21,9 +23,9 @@ namespace SistemaActivosFijos.Tests
             return (T)fnInfo(o, sNombre).GetValue(o);
         }
 
-        static void fnLlamar(object o, string sNombre, params object[] aArgumentos)
+        static object fnLlamar(object o, string sNombre, params object[] aArgumentos)
         {
-            o.GetType().GetMethod(sNombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, aArgumentos);
+            return o.GetType().GetMethod(sNombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, aArgumentos);
         }
 
         static TreeNode fnNodo(TreeNodeCollection ndoNodos, string sTexto)
@@ -43,18 +45,32 @@ namespace SistemaActivosFijos.Tests
         {
             frmMain frm = new frmMain();
             frm.Show();
+            fnIniciarSesion(frm, sUsuario, sClave, iAntesDelUltimo);
+            return frm;
+        }
+
+        static void fnIniciarSesion(frmMain frm, string sUsuario, string sClave, int iAntesDelUltimo = 0)
+        {
             Assert.True(frm.objNegocio.fnPersonalExists(sUsuario, sClave) > 0);
             fnCampo<TextBox>(frm, "txtUsuario").Text = sUsuario;
             fnCampo<TextBox>(frm, "txtPassword").Text = sClave;
             ComboBox cbPeriodos = fnCampo<ComboBox>(frm, "cbPeriodos");
             cbPeriodos.SelectedIndex = cbPeriodos.Items.Count - 1 - iAntesDelUltimo;
             fnLlamar(frm, "btnAceptar_Click", null, null);
-            return frm;
         }
 
         static bool fnBoton(frmMain frm, string sBoton)
         {
             return fnCampo<ToolStripButton>(frm, sBoton).Enabled;
+        }
+
+        // one item of each group that acts only while a session is open: Herramientas, Reportes, Cuentas, a tree button
+        static void fnOpcionesDeSesion(frmMain frm, bool bSesion)
+        {
+            Assert.Equal(bSesion, fnCampo<ToolStripMenuItem>(frm, "mnuAuditor").Enabled);
+            Assert.Equal(bSesion, fnCampo<ToolStripMenuItem>(frm, "mnuReportes").Enabled);
+            Assert.Equal(bSesion, fnBoton(frm, "btnAdminCuentas"));
+            Assert.Equal(bSesion, fnBoton(frm, "btnNuevo"));
         }
 
         // frmMain: login
@@ -67,8 +83,11 @@ namespace SistemaActivosFijos.Tests
             string sPeriodo = TDatosActivo.fnFila(objNegocio.fnGetPeriodos(), 0, d.iPeriodo.ToString())[1];
             objNegocio.fnDestroy();
 
-            using (frmMain frm = fnEntrar("admin", "admin"))
+            using (frmMain frm = new frmMain())
             {
+                frm.Show();
+                fnOpcionesDeSesion(frm, false);
+                fnIniciarSesion(frm, "admin", "admin");
                 Assert.Equal(d.iPeriodo, frm.iCurrentPeriodoID);
                 Assert.False(frm.bPeriodoBloqueado);
                 Assert.NotNull(fnNodo(fnCampo<TreeView>(frm, "tvCentroCosto").Nodes, "CENTRO " + d.sClave + "01"));
@@ -80,7 +99,12 @@ namespace SistemaActivosFijos.Tests
                 Assert.Equal("¡¡ Periodo Activo !!", fnCampo<ToolStripStatusLabel>(frm, "lblMensaje2").Text);
                 // the cost-centre tree has the focus and its root is selected: a new centre may be added
                 Assert.Equal(OBJETOFOCO.CENTROCOSTO, frm.iObjetoFocus);
-                Assert.True(fnBoton(frm, "btnNuevo"));
+                fnOpcionesDeSesion(frm, true);
+
+                // whatever event refreshes the toolbar after a logout, nothing acts again
+                frm.fnCerrarSesion();
+                frm.fnActualizarOpciones();
+                fnOpcionesDeSesion(frm, false);
             }
         }
 
@@ -100,10 +124,10 @@ namespace SistemaActivosFijos.Tests
         // frmMain: roles (1 ADMINISTRADOR, 2 USUARIO, 3 CONSULTA) on a leaf cost centre of the focused tree
 
         [Theory]
-        [InlineData(1, true, true)]
-        [InlineData(2, true, false)]
-        [InlineData(3, false, false)]
-        public void ElRolDecideMoverYEliminarEnLaBarra(int iRol, bool bMoverA, bool bEliminar)
+        [InlineData(1, true, true, true)]
+        [InlineData(2, true, false, false)]
+        [InlineData(3, false, false, false)]
+        public void ElRolDecideMoverYEliminarEnLaBarra(int iRol, bool bMoverA, bool bEliminar, bool bUsuarios)
         {
             TNegocio objNegocio = TBaseDatos.fnConectar();
             string sCodigo = TDatosActivo.fnUnico();
@@ -119,6 +143,7 @@ namespace SistemaActivosFijos.Tests
                 Assert.True(fnBoton(frm, "btnPropiedades"));
                 Assert.Equal(bMoverA, fnBoton(frm, "btnMoverA"));
                 Assert.Equal(bEliminar, fnBoton(frm, "btnEliminar"));
+                Assert.Equal(bUsuarios, fnCampo<ToolStripMenuItem>(frm, "mnuUserManager").Enabled);
             }
         }
 
@@ -163,6 +188,10 @@ namespace SistemaActivosFijos.Tests
                 tvLocacion.SelectedNode = tvLocacion.Nodes[0];
                 Assert.Equal((iMayor + 1).ToString("00"), txtCodigo.Text);
                 Assert.Equal("", fnCampo<TextBox>(frmNuevo, "txtCodPadre").Text);
+
+                // the first centre of a period with none
+                tvLocacion.Nodes[0].Nodes.Clear();
+                Assert.Equal("01", fnLlamar(frmNuevo, "fnGetCodigo", tvLocacion.Nodes[0]));
             }
         }
 
@@ -276,6 +305,11 @@ namespace SistemaActivosFijos.Tests
                 Assert.True(windowsMenu.DropDownItems.Contains(mnuVentana));
                 Assert.True(fnCampo<bool>(frm, "bDetalleCategoria"));
 
+                // its entry brings a minimized window back
+                frmDetalle.WindowState = FormWindowState.Minimized;
+                frm.fnGeneral_OnMenuVentanaClick(mnuVentana, EventArgs.Empty);
+                Assert.NotEqual(FormWindowState.Minimized, frmDetalle.WindowState);
+
                 frmDetalle.Close();
                 Assert.Equal(iItems, windowsMenu.DropDownItems.Count);
                 Assert.False(windowsMenu.DropDownItems.Contains(mnuVentana));
@@ -283,6 +317,56 @@ namespace SistemaActivosFijos.Tests
                 Assert.Null(frm.mnuMatriz[iVentana].ftmFormulario);
                 Assert.Equal(iVentana - 1, frm.iMenuVentanaCount);
                 Assert.False(fnCampo<bool>(frm, "bDetalleCategoria"));
+            }
+        }
+
+        // TfrmNewActivo: the sale value, currency and comment follow the sale date's box, which Mono ticks without
+        // a ValueChanged
+
+        [Fact]
+        public void CamposDeVentaSiguenLaCasillaDeSuFecha()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            TDatosActivo d = new TDatosActivo(objNegocio);
+            int iActivo = d.fnGuardar(objNegocio, "MESA " + d.sClave);
+            objNegocio.fnDestroy();
+
+            using (frmMain frm = fnEntrar("admin", "admin"))
+            {
+                frm.fnEditarActivo(iActivo);
+                Form frmActivo = frm.mnuMatriz[frm.iMenuVentanaCount].ftmFormulario;
+                foreach (bool bVendido in new[] { true, false })
+                {
+                    fnCampo<DateTimePicker>(frmActivo, "dtFechaVenta").Checked = bVendido;
+                    fnLlamar(frmActivo, "tmrActualizarBaja_Tick", null, null);
+                    Assert.Equal(bVendido, fnCampo<TextBox>(frmActivo, "txtVentaValor").Enabled);
+                    Assert.Equal(bVendido, fnCampo<ComboBox>(frmActivo, "cbVentaMoneda").Enabled);
+                    Assert.Equal(bVendido, fnCampo<TextBox>(frmActivo, "txtVentaComentario").Enabled);
+                }
+            }
+        }
+
+        // TfrmAuditor: the text of the checked option is matched literally, LIKE's wildcards and brackets included
+
+        [Fact]
+        public void AuditorBuscaElTextoTalCual()
+        {
+            TNegocio objNegocio = TBaseDatos.fnConectar();
+            string sClave = TDatosActivo.fnUnico();
+            TDatosActivo.fnNuevaCategoria(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), "CAT 50% [A*B] " + sClave);
+            TDatosActivo.fnNuevaCategoria(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), "CAT 50X [AXB] " + sClave);
+            objNegocio.fnDestroy();
+
+            using (frmMain frm = fnEntrar("admin", "admin"))
+            using (TfrmAuditor frmAuditor = new TfrmAuditor(frm))
+            {
+                frmAuditor.Show();
+                fnCampo<RadioButton>(frmAuditor, "rbObjetoAfectado2").Checked = true;
+                fnCampo<TextBox>(frmAuditor, "txtObjetoAfectado2").Text = "50% [A*B] " + sClave;
+                fnLlamar(frmAuditor, "btnBuscar_Click", null, null);
+                DataView dvFilas = ((DataTable)fnCampo<DataGridView>(frmAuditor, "dgVisor").DataSource).DefaultView;
+                Assert.Single(dvFilas);
+                Assert.Equal("CAT 50% [A*B] " + sClave, dvFilas[0]["objetoafectado2"]);
             }
         }
     }
