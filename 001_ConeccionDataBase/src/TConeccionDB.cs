@@ -572,8 +572,9 @@ namespace ConeccionDataBase
                 DbDataReader dbdrReader = dbcCommand.ExecuteReader();
                 return dbdrReader;
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                sLastError = e.Message;
                 return null;
             }
         }

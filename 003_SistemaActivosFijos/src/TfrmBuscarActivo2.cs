@@ -83,7 +83,8 @@ namespace SistemaActivosFijos
 
         private void General_nada_KeyUp(object sender, KeyEventArgs e)
         {
-            // sender is always a TextBox because this handler is only attached to text boxes.
+            // sender is always a TextBox because this handler is only attached to the lookup boxes;
+            // the typed label and description boxes keep Delete's own one-character delete.
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
                 ((TextBox)sender).Clear();
         }
@@ -847,7 +848,6 @@ namespace SistemaActivosFijos
             this.txtEtiqueta.Size = new System.Drawing.Size(225, 20);
             this.txtEtiqueta.TabIndex = 68;
             this.txtEtiqueta.TextChanged += new System.EventHandler(this.txtEtiqueta_TextChanged);
-            this.txtEtiqueta.KeyUp += new System.Windows.Forms.KeyEventHandler(this.General_nada_KeyUp);
             // 
             // label11
             // 
@@ -866,7 +866,6 @@ namespace SistemaActivosFijos
             this.txtDescripcion.Name = "txtDescripcion";
             this.txtDescripcion.Size = new System.Drawing.Size(224, 20);
             this.txtDescripcion.TabIndex = 70;
-            this.txtDescripcion.KeyUp += new System.Windows.Forms.KeyEventHandler(this.General_nada_KeyUp);
             this.txtDescripcion.TextChanged += new System.EventHandler(this.txtDescripcion_TextChanged);
             // 
             // label12

@@ -81,13 +81,19 @@ namespace SistemaActivosFijos
             System.Data.Common.DbDataReader dt = frmPadre.objNegocio.fnGetActivoPorGarantiaSinExpirar (frmPadre.iCurrentPeriodoID);
 
             DataTable dtCuentas = new DataTable ();
-            dtCuentas.Load (dt);
+            try
+            {
+                dtCuentas.Load (dt);
 
-            this.lblNroElementos.Text = dtCuentas.Rows.Count.ToString();
-            this.lvDetalle.DataSource = dtCuentas;
-            // The reader is closed only after the DataTable has loaded all of it. If Load or the
-            // binding throws, this line is skipped and the reader stays open.
-            dt.Close();
+                this.lblNroElementos.Text = dtCuentas.Rows.Count.ToString();
+                this.lvDetalle.DataSource = dtCuentas;
+            }
+            finally
+            {
+                // The reader is closed also when Load or the binding throws, so the shared
+                // connection is free for the next command.
+                dt.Close();
+            }
 
             // Restores the row that was current before the reload, but only if that index still
             // exists. If the new list is shorter, for example 3 rows where row 5 was selected, the
@@ -106,11 +112,17 @@ namespace SistemaActivosFijos
             System.Data.Common.DbDataReader dt = frmPadre.objNegocio.fnGetActivoPorGarantiaExpirado (frmPadre.iCurrentPeriodoID);
 
             DataTable dtCuentas = new DataTable ();
-            dtCuentas.Load (dt);
+            try
+            {
+                dtCuentas.Load (dt);
 
-            this.lblNroElementos.Text = dtCuentas.Rows.Count.ToString();
-            this.lvDetalle.DataSource = dtCuentas;
-            dt.Close();
+                this.lblNroElementos.Text = dtCuentas.Rows.Count.ToString();
+                this.lvDetalle.DataSource = dtCuentas;
+            }
+            finally
+            {
+                dt.Close();
+            }
 
             // The index is kept only if it is still in range after the reload, the same as in the
             // other load method.
@@ -183,15 +195,17 @@ namespace SistemaActivosFijos
                                                          MessageBoxDefaultButton.Button2);
                     if (dRes == System.Windows.Forms.DialogResult.Yes)
                     {
-                        // The list is not reloaded after the delete, so the row stays visible
-                        // until the user refreshes.
-                        this.frmPadre.objNegocio.fnDeleteActivoFijo(iActivoID);
+                        // The data layer returns 1 when the delete fails. The list is reloaded
+                        // either way, so it shows what the database holds.
+                        if (this.frmPadre.objNegocio.fnDeleteActivoFijo(iActivoID) != 0)
+                            MessageBox.Show (this, "No se pudo eliminar el activo fijo " + iActivoID.ToString() + ".", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.fnRefrescar ();
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show ("Error al convertir ID " + iActivoID.ToString() + " del activo fijo, informe a su administrador.");
+                MessageBox.Show ("Error al convertir ID " + iActivoID.ToString() + " del activo fijo, informe a su administrador.\nError : " + ex.Message);
             }
         }
 
@@ -217,8 +231,9 @@ namespace SistemaActivosFijos
 
         private void mnupEdicion_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // This menu only ever disables Eliminar and never turns it back on. Once either check
-            // fails, the item stays disabled for the life of this form.
+            // Eliminar starts enabled at every opening, so the checks below follow the current
+            // period and rights.
+            this.mnuEliminar.Enabled = true;
             if (! this.frmPadre.bPermisoEliminarActivo)
                 this.mnuEliminar.Enabled = false;
 

@@ -62,9 +62,9 @@ namespace SistemaActivosFijos
             {
                 iPosicion = lvDetalle.CurrentCell.RowIndex;
             }
+            System.Data.Common.DbDataReader readerX = null;
             try
             {
-                System.Data.Common.DbDataReader readerX;
                 readerX = frmPadre.objNegocio.fnGetActivosPersonalizado(sSentenciaSQL);
 
                 System.Data.DataTable tabla = new System.Data.DataTable();
@@ -73,16 +73,19 @@ namespace SistemaActivosFijos
                 lvDetalle.DataSource = tabla;
 
                 lblNroElementos.Text = tabla.Rows.Count.ToString();
-
-                // The reader is closed only on success. If Load or binding throws, the reader is
-                // left to the data layer.
-                readerX.Close();
             }
             catch (Exception e)
             {
                 // Any failure from running the user-defined query is shown to the user and not
                 // rethrown, so the form still opens with whatever grid contents it had.
                 MessageBox.Show(this,"Se produjo una excepsion GRAVE al construir la consulta,\nPor favor informe al administrador de sistemas.\n" + "Error : " + e.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                // The reader is closed also when Load or the binding throws, so the shared
+                // connection is free for the next command.
+                if (readerX != null)
+                    readerX.Close();
             }
             // Restores the previously current row after a reload, so bulk changes don't jump the
             // cursor to the top. If the new result has fewer rows than the old position (e.g. old

@@ -350,11 +350,17 @@ namespace SistemaActivosFijos {
                                     MessageBoxIcon.Question,
                                     MessageBoxDefaultButton.Button2) ==
                     DialogResult.Yes) {
-                    this.frmPadre.objNegocio.fnDeleteActivoFijo(idActivoFijo);
+                    // The data layer returns 1 when the delete fails. The list and its count are
+                    // reloaded either way, so they show what the database holds.
+                    if (this.frmPadre.objNegocio.fnDeleteActivoFijo(idActivoFijo) != 0) {
+                        MessageBox.Show(this, "No se pudo eliminar el activo fijo " + idActivoFijo + ".",
+                                        "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    this.fnRefrescar();
                 }
-            } catch (Exception) {
+            } catch (Exception ex) {
                 MessageBox.Show("Error al convertir ID " + idActivoFijo +
-                                " del activo fijo, informe a su administrador.");
+                                " del activo fijo, informe a su administrador.\nError : " + ex.Message);
             }
         }
 
@@ -375,7 +381,9 @@ namespace SistemaActivosFijos {
         }
 
         private void mnupEdicion_Opening(object sender,CancelEventArgs e) {
-            // Delete is disabled when the user lacks delete permission or the period is locked.
+            // Delete is disabled when the user lacks delete permission or the period is locked; it
+            // starts enabled at every opening, so it follows the current period and rights.
+            this.mnuEliminar.Enabled = true;
             if (!this.frmPadre.bPermisoEliminarActivo) {
                 this.mnuEliminar.Enabled = false;
             }

@@ -437,8 +437,8 @@ namespace SistemaActivosFijos
         }
 
         /// <summary>
-        /// The right-click handler on the location tree selects and opens the menu on the
-        /// cost-centre tree, using coordinates taken from the location tree.
+        /// The right-click handler of the cost-centre tree (the designer wires it there; the location
+        /// tree has none) selects the node under the pointer and opens the cost-centre menu on it.
         /// </summary>
         private void tvLocacion_MouseUp(object sender, MouseEventArgs e)
         {
@@ -656,12 +656,13 @@ namespace SistemaActivosFijos
 
                 string result = "";
 
-                // "ERROR01" is the sentinel for a generated label that already exists. It is still
-                // written into txtEtiqueta below, so the user sees it in the field.
+                // "ERROR01" is the sentinel for a generated label that already exists. It is not a
+                // label, so the field is left empty for the user to fill in.
                 if ((result = formularioPadre.objNegocio.fnGetUltimaEtiqueta(sCuentaNroN)) == "ERROR01")
                 {
-                    MessageBox.Show(this, "El codigo de la etiqueta '" + result + "' que se genero, ya existe.\n\nPor favor informe a informatica."
+                    MessageBox.Show(this, "El codigo de la etiqueta que se genero para la cuenta " + sCuentaNro + ", ya existe.\n\nPor favor informe a informatica."
                         , "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    result = "";
                 }
                 txtEtiqueta.Text = result;
 
@@ -928,9 +929,9 @@ namespace SistemaActivosFijos
         {
             sdGuardarImagen.Filter = "Archivo de imagen JPG (*.jpg)|*.jpg";
             sdGuardarImagen.RestoreDirectory = true;
-            // The suggested file name uses the account id, not the asset id. For example, account
-            // 403 gives "activo_403.jpg".
-            sdGuardarImagen.FileName = "activo_" + iCuentaID.ToString() + ".jpg";
+            // The suggested file name uses the asset id. For example, asset 403 gives
+            // "activo_403.jpg".
+            sdGuardarImagen.FileName = "activo_" + iActivoID.ToString() + ".jpg";
 
             if (sdGuardarImagen.ShowDialog() == DialogResult.OK)
             {

@@ -227,7 +227,7 @@ namespace SistemaActivosFijos
 						"\nDias por año : " + CONST_DIAS_ANO.ToString() + 
 						"\nVida util activo : " + iVidaUtil.ToString() + " dias" +
 						"\nPorcentaje Depre. diario : " + System.Math.Round(PorcentajeDepresiacionDiario,4).ToString() + "%" + 
-						"\nDepreciacion diario : " + System.Math.Round(dValorCompra * (PorcentajeDepresiacionDiario/100),8 ).ToString() + " " + cbTipoMoneda.Text +
+						"\nDepreciacion diario : S/. " + System.Math.Round(dValorCompra * (PorcentajeDepresiacionDiario/100),8 ).ToString() +
 						"\nDepreciacion al dia : S/. " + System.Math.Round(dDepresiacionDiario,4).ToString() + 
 						"\nValor de recuperacion : S/." + dValorRecuperacion.ToString() 
 						;

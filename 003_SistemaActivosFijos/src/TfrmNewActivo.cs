@@ -489,9 +489,9 @@ namespace SistemaActivosFijos
                 Histerico = 2;    
             }
 
-            // This compares the use date regardless of whether its picker is checked; the pickers
-            // show dates, so their times (the moment each picker was built) are left out.
-            if (dtFechaUso.Value.Date < FechaCompra.Date)
+            // The use date is compared only when its picker is checked, as the drop date is; the
+            // pickers show dates, so their times (the moment each picker was built) are left out.
+            if (dtFechaUso.Checked && dtFechaUso.Value.Date < FechaCompra.Date)
             {
                 Histerico = 7;
             }
@@ -621,8 +621,8 @@ namespace SistemaActivosFijos
 
                         int iResult = 0;
 
-                        // The cost and the original cost both had to parse. Otherwise an empty
-                        // error box is shown and nothing is saved.
+                        // The cost and the original cost both had to parse. Otherwise the
+                        // original cost is reported and nothing is saved.
                         if (!ErrorEnCosto)
                         {
 
@@ -644,8 +644,7 @@ namespace SistemaActivosFijos
                                 // ID.
                                 if (iResult == 0)
                                 {
-                                    // fnManejadorErrorActivo returns without a message for 0, so a
-                                    // failed insert shows no dialog.
+                                    // fnManejadorErrorActivo reports 0 as a failed save.
                                     this.fnManejadorErrorActivo(iResult);
                                 }
                                 else
@@ -768,7 +767,7 @@ namespace SistemaActivosFijos
                         }
                         else
                         {
-                            MessageBox.Show(this, "", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(this, "El valor de costo original del activo no es valido.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                         // The manager list is refreshed after every attempt that reaches the save
@@ -826,7 +825,7 @@ namespace SistemaActivosFijos
         }
 
         /// <summary>
-        /// Turns an error code from the business layer into a warning box. Code 0 shows nothing.
+        /// Turns an error code from the business layer into a warning box. Code 0 is a failed insert.
         /// Unknown codes show a warning with an empty message.
         /// </summary>
         private void fnManejadorErrorActivo(int NroError)
@@ -835,7 +834,8 @@ namespace SistemaActivosFijos
             switch (NroError)
             {
                 case 0:
-                    return;
+                    Titulo = "No se pudo guardar el activo fijo.";
+                    break;
                 case 1:
                     Titulo = "Descripcion muy corta.";
                     break;

@@ -169,11 +169,10 @@ namespace SistemaActivosFijos
                                 MessageBox.Show(this, "Codigo de centro de costos no es correcto", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 break;
                             default:
-                                // After a delete the tree is reloaded from the parent's code. If
-                                // the parent is not a NODO, for example the root, nothing is
-                                // reloaded.
+                                // After a delete the tree is reloaded from the parent's code, the
+                                // root's ("") selecting the root.
                                 pVista = fnGetTCentroCostoFromNodo(tvCentroCosto.SelectedNode.Parent);
-                                if (pVista.iTipoNodo == TIPOCENTROCOSTO.NODO)
+                                if (pVista.iTipoNodo == TIPOCENTROCOSTO.NODO || pVista.iTipoNodo == TIPOCENTROCOSTO.RAIZ)
                                 {
                                     fnLoadCentroCostos(pVista.cent_codigo);
                                 }
@@ -306,6 +305,7 @@ namespace SistemaActivosFijos
                     objNegocio.fnUpdateDatosLocalizacion(frmPropiedadesCentroCosto.sDescripcion, frmPropiedadesCentroCosto.iCodigoCentroCostos, iCurrentUserID);
                     fnLoadLocacion(pVista.cent_codigo);
                 }
+                frmPropiedadesCentroCosto.Dispose();
             }
             else
             {

@@ -688,7 +688,7 @@ namespace SistemaActivosFijos
 					this.btnPrintBarcode.Enabled		= false;
 
 					// Same rules as the cost centre tree, applied to the location tree with the
-					// same node types and the same permissions.
+					// same node types and the same permissions, but for Mover a.
 					TLocacion objPadre = fnGetTLocacionFromNodo(this.tvLocalizacion.SelectedNode);
 
 					switch (objPadre.iTipoNodo)
@@ -724,12 +724,10 @@ namespace SistemaActivosFijos
 							}
 							else
 							{
+								// btnMoverA_Click has no location case (nothing moves a location), so
+								// Mover a keeps the disabled state set at the top of this case.
 								if(!this.bPeriodoBloqueado)
 								{
-									if(this.bPermisoEditarActivo)
-										this.btnMoverA.Enabled = true;
-									else
-										this.btnMoverA.Enabled = false;
 									if(this.bPermisoEliminarCentro)
 										this.btnEliminar.Enabled = true;
 									else

@@ -578,7 +578,7 @@ FROM tbl_activofijo INNER JOIN
                                     break;
                                 default:
                                     objLocalizacionX = fnGetTLocacionFromNodo(tvLocalizacion.SelectedNode.Parent);
-                                    if (objLocalizacionX.iTipoNodo == TIPOCENTROCOSTO.NODO)
+                                    if (objLocalizacionX.iTipoNodo == TIPOCENTROCOSTO.NODO || objLocalizacionX.iTipoNodo == TIPOCENTROCOSTO.RAIZ)
                                     {
                                         this.fnLoadLocacion(objLocalizacionX.cent_codigo);
                                     }
@@ -623,6 +623,7 @@ FROM tbl_activofijo INNER JOIN
 
                     fnLoadLocacion(objLocalizacionX.cent_codigo);
                 }
+                frmPropLocalizacion.Dispose();
             }
             else if (objLocalizacionX.iTipoNodo != TIPOCENTROCOSTO.RAIZ)
             {

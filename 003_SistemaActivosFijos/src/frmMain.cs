@@ -1035,7 +1035,7 @@ namespace SistemaActivosFijos
             ndoTemporal.SelectedImageIndex = 24;
             ndoTemporal.Tag = tVista;
 
-            tVista.iTipoVista = TIPOVISTA.SITUACION_HABIDO;
+            tVista.iTipoVista = TIPOVISTA.FILTRAR_TITLE;
             ndoTemporal5 = tvVista.Nodes.Add("Filtrar Datos");
             ndoTemporal5.ImageIndex = 25;
             ndoTemporal5.SelectedImageIndex = 26;

@@ -121,7 +121,8 @@ namespace SistemaActivosFijos.Tests
             }
         }
 
-        // frmMain: roles (1 ADMINISTRADOR, 2 USUARIO, 3 CONSULTA) on a leaf cost centre of the focused tree
+        // frmMain: roles (1 ADMINISTRADOR, 2 USUARIO, 3 CONSULTA) on a leaf cost centre of the focused tree, a leaf
+        // location (which nothing moves) and an employee
 
         [Theory]
         [InlineData(1, true, true, true)]
@@ -132,6 +133,8 @@ namespace SistemaActivosFijos.Tests
             TNegocio objNegocio = TBaseDatos.fnConectar();
             string sCodigo = TDatosActivo.fnUnico();
             TDatosActivo.fnNuevoCentro(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCodigo, "");
+            TDatosActivo.fnNuevaLocacion(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCodigo, "");
+            TDatosActivo.fnNuevoTrabajador(objNegocio, sCodigo);
             objNegocio.fnSaveSystemUser("u" + sCodigo, "clave", "JOSE", "PEREZ", "RUIZ", "12345678", "AV. 1", "555", iRol, TDatosActivo.iAdmin);
             objNegocio.fnDestroy();
 
@@ -144,6 +147,36 @@ namespace SistemaActivosFijos.Tests
                 Assert.Equal(bMoverA, fnBoton(frm, "btnMoverA"));
                 Assert.Equal(bEliminar, fnBoton(frm, "btnEliminar"));
                 Assert.Equal(bUsuarios, fnCampo<ToolStripMenuItem>(frm, "mnuUserManager").Enabled);
+
+                TreeView tvLocalizacion = fnCampo<TreeView>(frm, "tvLocalizacion");
+                fnLlamar(frm, "tvLocalizacion_Enter", null, null);
+                tvLocalizacion.SelectedNode = fnNodo(tvLocalizacion.Nodes, "LOCACION " + sCodigo);
+                Assert.False(fnBoton(frm, "btnMoverA"));
+                Assert.Equal(bEliminar, fnBoton(frm, "btnEliminar"));
+
+                TreeView tvVista = fnCampo<TreeView>(frm, "tvVista");
+                fnLlamar(frm, "tvVista_Enter", null, null);
+                tvVista.SelectedNode = fnNodo(tvVista.Nodes, "PATERNO MATERNO; NOMBRE " + sCodigo);
+                Assert.Equal(bMoverA, fnBoton(frm, "btnMoverA"));
+                Assert.Equal(bEliminar, fnBoton(frm, "btnEliminar"));
+            }
+        }
+
+        // frmMain: the view tree's "Filtrar Datos" is a title, as "Garantia" is; a double click opens no window
+        [Fact]
+        public void FiltrarDatosEsUnTituloQueNoAbreVentana()
+        {
+            using (frmMain frm = fnEntrar("admin", "admin"))
+            {
+                TreeView tvVista = fnCampo<TreeView>(frm, "tvVista");
+                int iVentanas = frm.iMenuVentanaCount;
+                foreach (string sTitulo in new[] { "Garantia", "Filtrar Datos" })
+                {
+                    tvVista.SelectedNode = fnNodo(tvVista.Nodes, sTitulo);
+                    fnLlamar(frm, "tvVista_NodeMouseDoubleClick", null, null);
+                    Assert.Equal(iVentanas, frm.iMenuVentanaCount);
+                }
+                Assert.Empty(frm.MdiChildren);
             }
         }
 
