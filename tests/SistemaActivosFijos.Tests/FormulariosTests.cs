@@ -132,8 +132,9 @@ namespace SistemaActivosFijos.Tests
         {
             TNegocio objNegocio = TBaseDatos.fnConectar();
             string sCodigo = TDatosActivo.fnUnico();
-            TDatosActivo.fnNuevoCentro(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCodigo, "");
-            TDatosActivo.fnNuevaLocacion(objNegocio, TBaseDatos.fnPeriodoActivo(objNegocio), sCodigo, "");
+            int iPeriodo = TBaseDatos.fnPeriodoActivo(objNegocio);
+            TDatosActivo.fnNuevoCentro(objNegocio, iPeriodo, sCodigo, "");
+            TDatosActivo.fnNuevaLocacion(objNegocio, iPeriodo, sCodigo, "");
             TDatosActivo.fnNuevoTrabajador(objNegocio, sCodigo);
             objNegocio.fnSaveSystemUser("u" + sCodigo, "clave", "JOSE", "PEREZ", "RUIZ", "12345678", "AV. 1", "555", iRol, TDatosActivo.iAdmin);
             objNegocio.fnDestroy();
