@@ -9,7 +9,7 @@ if ! mariadb-admin ping >/dev/null 2>&1; then
     service mariadb start >/dev/null
 fi
 if ! mariadb -e "USE db_pruebas" >/dev/null 2>&1; then
-    cat 001_ConeccionDataBase/sql/*.sql | mariadb
+    cat ConeccionDataBase/sql/*.sql | mariadb
 fi
 
 dotnet build SistemaActivosFijos.sln -nologo -v q

@@ -1,6 +1,6 @@
 -- Sistema de Activos Fijos: base de datos db_pruebas (MariaDB).
 -- The program reaches it through the SQL Server stand-in (stubs/SqlServer), which calls these procedures.
--- Load in order: 01_db_pruebas.sql, then the procedure scripts (cat 001_ConeccionDataBase/sql/*.sql | mariadb).
+-- Load in order: 01_db_pruebas.sql, then the procedure scripts (cat ConeccionDataBase/sql/*.sql | mariadb).
 -- Enumerations are INT (never TINYINT(1), which is read back as bool); flags are TINYINT(1).
 
 CREATE DATABASE db_pruebas CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
