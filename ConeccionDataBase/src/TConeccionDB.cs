@@ -74,9 +74,7 @@ namespace ConeccionDataBase
 
             dbcCommand.ExecuteNonQuery();
 
-            int iReturn = (Int32)dbpParameter3.Value;
-
-            return iReturn;
+            return (Int32)dbpParameter3.Value;
         }
 
         public int fnValidaCodigoActivoID(int ActivoID, int PeriodoID)
@@ -108,9 +106,7 @@ namespace ConeccionDataBase
 
             dbcCommand.ExecuteNonQuery();
 
-            int iReturn = (Int32)dbpParameter3.Value;
-
-            return iReturn;
+            return (Int32)dbpParameter3.Value;
         }
 
         public DbDataReader fnGetCentroCostos(int PeriodoID)
@@ -129,9 +125,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetLocacion(int PeriodoID)
@@ -150,9 +144,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetCategorias(int PeriodoID)
@@ -171,9 +163,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetEliminados(int PeriodoID)
@@ -192,9 +182,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetEmpleados()
@@ -205,9 +193,7 @@ namespace ConeccionDataBase
             dbcCommand.CommandType = CommandType.StoredProcedure;
             dbcCommand.CommandText = "spGetTrabajadores";
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetCuentas(int PeriodoID)
@@ -226,9 +212,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetInventarios(int PeriodoID)
@@ -247,9 +231,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivosRelacionados(int CodigoActivo, int PeriodoID)
@@ -274,9 +256,7 @@ namespace ConeccionDataBase
             dbcCommand.Parameters.Add(dbpParameter1);
             dbcCommand.Parameters.Add(dbpParameter2);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetProveedoresXRazonSoc(string vcrazonsoc)
@@ -295,9 +275,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivosXCentroCostos(int CentroCostosID, int PeriodoID)
@@ -322,9 +300,7 @@ namespace ConeccionDataBase
             dbcCommand.Parameters.Add(dbpParameter1);
             dbcCommand.Parameters.Add(dbpParameter2);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivosXLocalizacion(int LocalizacionID, int PeriodoID)
@@ -349,9 +325,7 @@ namespace ConeccionDataBase
             dbcCommand.Parameters.Add(dbpParameter1);
             dbcCommand.Parameters.Add(dbpParameter2);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivosXCentroCostosInventario(int CentroCostosID, int PeriodoID)
@@ -376,9 +350,7 @@ namespace ConeccionDataBase
             dbcCommand.Parameters.Add(dbpParameter1);
             dbcCommand.Parameters.Add(dbpParameter2);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivosXCategoria(int CategoriaID, int PeriodoID)
@@ -403,9 +375,7 @@ namespace ConeccionDataBase
             dbcCommand.Parameters.Add(dbpParameter1);
             dbcCommand.Parameters.Add(dbpParameter2);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivosXEmpleado(int EmpleadoID, int PeriodoID)
@@ -430,9 +400,7 @@ namespace ConeccionDataBase
             dbcCommand.Parameters.Add(dbpParameter1);
             dbcCommand.Parameters.Add(dbpParameter2);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetProveedoresXRUC(string vcruc)
@@ -451,9 +419,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivoPorID(int ActivoID)
@@ -472,9 +438,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivoPorGarantiaSinExpirar(int PeriodoID)
@@ -493,9 +457,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivoPorGarantiaExpirado(int PeriodoID)
@@ -514,9 +476,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivoPorSituacionHabido(int PeriodoID)
@@ -535,9 +495,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetActivoPorSituacionNoHabido(int PeriodoID)
@@ -556,9 +514,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter1);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetPeriodos()
@@ -569,8 +525,7 @@ namespace ConeccionDataBase
                 dbcCommand.Connection = cnConeccionDB;
                 dbcCommand.CommandType = CommandType.StoredProcedure;
                 dbcCommand.CommandText = "spGetPeriodos";
-                DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-                return dbdrReader;
+                return dbcCommand.ExecuteReader();
             }
             catch (Exception e)
             {
@@ -587,9 +542,7 @@ namespace ConeccionDataBase
             dbcCommand.CommandType = CommandType.StoredProcedure;
             dbcCommand.CommandText = "spGetEmpleados2";
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetSystemUsers()
@@ -600,9 +553,7 @@ namespace ConeccionDataBase
             dbcCommand.CommandType = CommandType.StoredProcedure;
             dbcCommand.CommandText = "spGetSystemUsers";
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public string fnGetUltimaEtiqueta(string sBase)
@@ -629,9 +580,7 @@ namespace ConeccionDataBase
 
             dbcCommand.ExecuteNonQuery();
 
-            string Etiqueta = dbpParameter2.Value.ToString();
-
-            return Etiqueta;
+            return dbpParameter2.Value.ToString();
         }
 
         public int fnExistsRUC(string sRuc)
@@ -1845,7 +1794,6 @@ namespace ConeccionDataBase
 
         public int fnRestoreActivoFijo(int ActivoID, int iCurrentUser)
         {
-            int iReturn = 0;
             DbCommand dbcCommand = fcFactory.CreateCommand();
 
             dbcCommand.Connection = cnConeccionDB;
@@ -1868,7 +1816,7 @@ namespace ConeccionDataBase
 
             dbcCommand.ExecuteNonQuery();
 
-            return iReturn;
+            return 0;
         }
 
         public int fnVaciarEliminados(int PeriodoID, int iCurrentUser)
@@ -2510,9 +2458,7 @@ namespace ConeccionDataBase
             dbcCommand.CommandType = CommandType.Text;
             dbcCommand.CommandText = sSentenciaSQL;
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public void fnSaveSystemUser(string snickname, string spassword, string snombre,
@@ -3156,8 +3102,7 @@ namespace ConeccionDataBase
             dbcCommand.Parameters.Add(dbpParameter3);
             dbcCommand.Parameters.Add(dbpParameter4);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
         public DbDataReader fnGetActivosReporte1(int PeriodoID)
         {
@@ -3177,8 +3122,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter4);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetCentrosReporte1(int PeriodoID)
@@ -3199,8 +3143,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter4);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetCodigosActivosReporte1(int PeriodoID)
@@ -3221,8 +3164,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter4);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
 
         public DbDataReader fnGetCuentasActivosReporte1(int PeriodoID)
@@ -3243,8 +3185,7 @@ namespace ConeccionDataBase
 
             dbcCommand.Parameters.Add(dbpParameter4);
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
         public DbDataReader fnGetTransacciones()
         {
@@ -3254,8 +3195,7 @@ namespace ConeccionDataBase
             dbcCommand.CommandType = CommandType.StoredProcedure;
             dbcCommand.CommandText = "spGetTransacciones";
 
-            DbDataReader dbdrReader = dbcCommand.ExecuteReader();
-            return dbdrReader;
+            return dbcCommand.ExecuteReader();
         }
     }
 }
