@@ -1667,7 +1667,7 @@ namespace ConeccionDataBase
         }
 
 
-        public int fnDeleteLocacion(int CentroID, int iCurrentUser)
+        public int fnDeleteLocacion(int LocacionID, int iCurrentUser)
         {
             DbCommand dbcCommand = fcFactory.CreateCommand();
 
@@ -1678,7 +1678,7 @@ namespace ConeccionDataBase
             DbParameter dbpParameter1 = fcFactory.CreateParameter();
             dbpParameter1.ParameterName = "@icentroid";
             dbpParameter1.DbType = DbType.Int32;
-            dbpParameter1.Value = CentroID;
+            dbpParameter1.Value = LocacionID;
             dbpParameter1.Direction = ParameterDirection.Input;
             DbParameter dbpParameter2 = fcFactory.CreateParameter();
             dbpParameter2.ParameterName = "@iCurrentUser";
@@ -1886,7 +1886,7 @@ namespace ConeccionDataBase
         }
 
 
-        public void fnUpdateDatosLocalizacion(string sDescripcion, int CentroID, int iModifyUser)
+        public void fnUpdateDatosLocalizacion(string sDescripcion, int LocalizacionID, int iModifyUser)
         {
             DbCommand dbcCommand = fcFactory.CreateCommand();
 
@@ -1902,7 +1902,7 @@ namespace ConeccionDataBase
             DbParameter dbpParameter2 = fcFactory.CreateParameter();
             dbpParameter2.ParameterName = "@iCodigoCentro";
             dbpParameter2.DbType = DbType.Int32;
-            dbpParameter2.Value = CentroID;
+            dbpParameter2.Value = LocalizacionID;
             dbpParameter2.Direction = ParameterDirection.Input;
             DbParameter dbpParameter3 = fcFactory.CreateParameter();
             dbpParameter3.ParameterName = "@iModifyBy";
