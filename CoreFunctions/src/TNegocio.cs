@@ -19,8 +19,6 @@ namespace CoreFunctions
 
             sLastError = ConeccionDB.sLastError;
             bConnected = false;
-            return;
-
         }
 
         public void fnDestroy()
@@ -255,9 +253,9 @@ namespace CoreFunctions
             return ConeccionDB.fnDeleteCentroCostos(CentroID, iCurrentUser);
         }
 
-        public int fnDeleteLocacion(int CentroID, int iCurrentUser)
+        public int fnDeleteLocacion(int LocacionID, int iCurrentUser)
         {
-            return ConeccionDB.fnDeleteLocacion(CentroID, iCurrentUser);
+            return ConeccionDB.fnDeleteLocacion(LocacionID, iCurrentUser);
         }
 
 
@@ -294,9 +292,9 @@ namespace CoreFunctions
         }
 
 
-        public void fnUpdateDatosLocalizacion(string sDescripcion, int CentroID, int iModifyUser)
+        public void fnUpdateDatosLocalizacion(string sDescripcion, int LocalizacionID, int iModifyUser)
         {
-            ConeccionDB.fnUpdateDatosLocalizacion(sDescripcion, CentroID, iModifyUser);
+            ConeccionDB.fnUpdateDatosLocalizacion(sDescripcion, LocalizacionID, iModifyUser);
         }
 
         public void fnUpdateCategoria(string sNombre, string sDescripcion, int CategoriaID, int CurrentUser)
