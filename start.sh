@@ -26,7 +26,7 @@ if [ "${1:-}" = "--servicios" ]; then
     exit 0
 fi
 
-cd 003_SistemaActivosFijos/bin/Debug/net48
+cd SistemaActivosFijos/bin/Debug/net48
 if [ -n "${DISPLAY:-}" ]; then
     exec mono SistemaActivosFijos.exe
 else
