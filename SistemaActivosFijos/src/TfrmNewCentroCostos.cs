@@ -66,22 +66,22 @@ namespace SistemaActivosFijos
             objNodo.iIconoB = iIconoBX;
             objNodo.bMostrado = false;
             objNodo.periodoid = PeriodoIDX;
-            TreeNode tnodo = (TreeNode)null;
+            TreeNode tnodo = null;
             if (objNodo.periodoid == this.formularioPadre.iCurrentPeriodoID)
             {
                 if (ndoPadreX == null)
                 {
                     tnodo = this.tvLocacion.Nodes.Add(objNodo.cent_desc);
-                    tnodo.ImageIndex = (int)objNodo.iIconoA;
-                    tnodo.SelectedImageIndex = (int)objNodo.iIconoB;
-                    tnodo.Tag = (object)objNodo;
+                    tnodo.ImageIndex = objNodo.iIconoA;
+                    tnodo.SelectedImageIndex = objNodo.iIconoB;
+                    tnodo.Tag = objNodo;
                 }
                 else
                 {
                     tnodo = ndoPadreX.Nodes.Add(objNodo.cent_desc);
-                    tnodo.ImageIndex = (int)objNodo.iIconoA;
-                    tnodo.SelectedImageIndex = (int)objNodo.iIconoB;
-                    tnodo.Tag = (object)objNodo;
+                    tnodo.ImageIndex = objNodo.iIconoA;
+                    tnodo.SelectedImageIndex = objNodo.iIconoB;
+                    tnodo.Tag = objNodo;
                 }
             }
             return tnodo;
@@ -101,18 +101,18 @@ namespace SistemaActivosFijos
             {
                 for (int index = 0; index < NodoPadre.Nodes.Count; ++index)
                 {
-                    TCentroCosto obj = (TCentroCosto)NodoPadre.Nodes[index].Tag;
-                    if (obj.cent_codigo.Trim() == sCodPadre.Trim())
+                    TCentroCosto tCentroCosto = (TCentroCosto)NodoPadre.Nodes[index].Tag;
+                    if (tCentroCosto.cent_codigo.Trim() == sCodPadre.Trim())
                         return NodoPadre.Nodes[index];
                     if (NodoPadre.Nodes[index].Nodes.Count > 0)
                     {
                         // The recursive call returns the root when the subtree has no match; the
                         // type check tells that fallback apart from a real hit, so the loop keeps
                         // searching the remaining siblings.
-                        TreeNode NodoPadre1 = this.fnSearchForNodeNameFather(NodoPadre.Nodes[index], sCodPadre);
-                        obj = (TCentroCosto)NodoPadre1.Tag;
-                        if (obj.iTipoNodo != TIPOCENTROCOSTO.RAIZ && obj.iTipoNodo != TIPOCENTROCOSTO.ELIMINADOS)
-                            return NodoPadre1;
+                        TreeNode ndoBusqueda = this.fnSearchForNodeNameFather(NodoPadre.Nodes[index], sCodPadre);
+                        tCentroCosto = (TCentroCosto)ndoBusqueda.Tag;
+                        if (tCentroCosto.iTipoNodo != TIPOCENTROCOSTO.RAIZ && tCentroCosto.iTipoNodo != TIPOCENTROCOSTO.ELIMINADOS)
+                            return ndoBusqueda;
                     }
                 }
             }
@@ -127,11 +127,11 @@ namespace SistemaActivosFijos
         /// </summary>
         public void fnLoadCentroCostos(string sNodoSeleccionadoPorCodigo)
         {
-            int num = sNodoSeleccionadoPorCodigo.Length > 0 ? 1 : 0;
+            bool bSeleccionarPorCodigo = sNodoSeleccionadoPorCodigo.Length > 0;
             this.tvLocacion.Nodes.Clear();
             // The root is added first; every later search starts at Nodes[0].
-            TreeNode ndoNodoActivoParaSeleccionar = this.fnAddNodeLocation((TreeNode)null, 0, "", "", "", "Centro costos", TIPOCENTROCOSTO.RAIZ, (byte)3, (byte)4, this.formularioPadre.iCurrentPeriodoID);
-            DbDataReader idr = (DbDataReader)this.formularioPadre.objNegocio.fnGetCentroCostos(this.formularioPadre.iCurrentPeriodoID);
+            TreeNode ndoNodoActivoParaSeleccionar = this.fnAddNodeLocation(null, 0, "", "", "", "Centro costos", TIPOCENTROCOSTO.RAIZ, (byte)IMAGENARBOL.CARPETACERRADA, (byte)IMAGENARBOL.CARPETAABIERTA, this.formularioPadre.iCurrentPeriodoID);
+            DbDataReader idr = this.formularioPadre.objNegocio.fnGetCentroCostos(this.formularioPadre.iCurrentPeriodoID);
             if (idr.HasRows)
             {
                 while (idr.Read())
@@ -139,7 +139,7 @@ namespace SistemaActivosFijos
                     // Columns are read by position: 0 id, 2 code, 3 parent code, 4 description, 5
                     // period id. A row from another period yields a null node.
                     TreeNode nodoAgregado = this.fnAddNodeLocation(this.fnSearchForNodeNameFather(this.tvLocacion.Nodes[0], idr["cent_codpadre"].ToString()), int.Parse(idr[0].ToString()), idr["cent_ano"].ToString(), idr[2].ToString(), idr[3].ToString(), idr[4].ToString(), TIPOCENTROCOSTO.NODO, (byte)5, (byte)6, int.Parse(idr[5].ToString()));
-                    if (num != 0 && idr[2].ToString().ToLower().Trim() == sNodoSeleccionadoPorCodigo.ToLower().Trim())
+                    if (bSeleccionarPorCodigo && idr[2].ToString().ToLower().Trim() == sNodoSeleccionadoPorCodigo.ToLower().Trim())
                         ndoNodoActivoParaSeleccionar = nodoAgregado;
                 }
             }
@@ -175,8 +175,8 @@ namespace SistemaActivosFijos
         public TreeNode fnPuedoAgregarCentroCostos()
         {
             if (this.fnGetCentroCostosNodeType(this.tvLocacion.SelectedNode) != TIPOCENTROCOSTO.NODO)
-                return (TreeNode)null;
-            return this.tvLocacion.SelectedNode.Nodes.Count > 0 ? (TreeNode)null : this.tvLocacion.SelectedNode;
+                return null;
+            return this.tvLocacion.SelectedNode.Nodes.Count > 0 ? null : this.tvLocacion.SelectedNode;
         }
 
         /// <summary>
@@ -187,30 +187,29 @@ namespace SistemaActivosFijos
         /// </summary>
         private string fnGetCodigo(TreeNode Nodo)
         {
-            string str1 = string.Empty;
             TCentroCosto tag = (TCentroCosto)Nodo.Tag;
-            string str2 = tag.cent_codigo + str1;
-            string str3;
+            string sCodigoPadre = tag.cent_codigo;
+            string sCodigo;
             if (Nodo.Nodes.Count > 0)
             {
-                int num1 = 0;
+                int iMayorSufijo = 0;
                 for (int index = 0; index < Nodo.Nodes.Count; ++index)
                 {
                     tag = (TCentroCosto)Nodo.Nodes[index].Tag;
                     // Every child code must end in two digits; otherwise Parse throws and the
                     // selection handler fails.
-                    int int32 = int.Parse(tag.cent_codigo.Substring(tag.cent_codigo.Length - 2, 2));
-                    if (int32 > num1 && int32 != 99)
-                        num1 = int32;
+                    int iSufijo = int.Parse(tag.cent_codigo.Substring(tag.cent_codigo.Length - 2, 2));
+                    if (iSufijo > iMayorSufijo && iSufijo != 99)
+                        iMayorSufijo = iSufijo;
                 }
-                int num2 = num1 + 1;
+                int iSiguiente = iMayorSufijo + 1;
                 // The dot is left off only when the parent code is empty, so a root with children
                 // yields "01", not ".01". Past 99 the suffix grows to three digits, e.g. "100".
-                str3 = str2 + (str2.Length == 0 ? "" : ".") + (num2.ToString().Length >= 2 ? num2.ToString() : "0" + num2.ToString());
+                sCodigo = sCodigoPadre + (sCodigoPadre.Length == 0 ? "" : ".") + (iSiguiente.ToString().Length >= 2 ? iSiguiente.ToString() : "0" + iSiguiente.ToString());
             }
             else
-                str3 = str2 + (str2.Length == 0 ? "" : ".") + "01";
-            return str3;
+                sCodigo = sCodigoPadre + (sCodigoPadre.Length == 0 ? "" : ".") + "01";
+            return sCodigo;
         }
 
         private void tvLocacion_AfterSelect(object sender, TreeViewEventArgs e)
@@ -248,12 +247,12 @@ namespace SistemaActivosFijos
 
         private void btnAceptar_Click(object sender, EventArgs e)
         {
-            string str = string.Empty;
-            bool flag = false;
+            string sMensaje = string.Empty;
+            bool bGuardado = false;
             // Trimmed description must be at least 4 characters.
             if (this.txtDescripcion.Text.Trim().Length < 4)
             {
-                int num = (int)MessageBox.Show((IWin32Window)this, "La descripcion no puede ser menor o igual a 3 caracteres", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this, "La descripcion no puede ser menor o igual a 3 caracteres", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
@@ -262,22 +261,22 @@ namespace SistemaActivosFijos
                 switch (this.formularioPadre.objNegocio.fnSaveCentroCostos(this.cbYear.Text, this.txtCodigo.Text, this.txtCodPadre.Text, this.txtDescripcion.Text, this.formularioPadre.iCurrentPeriodoID, this.formularioPadre.iCurrentUserID))
                 {
                     case 0:
-                        str = "Error, desconosido";
+                        sMensaje = "Error, desconosido";
                         break;
                     case 1:
-                        flag = true;
+                        bGuardado = true;
                         this.formularioPadre.fnLoadCentroCostos(this.txtCodigo.Text);
                         break;
                     case 2:
-                        str = "Datos incompletos, llene todas las celdas";
+                        sMensaje = "Datos incompletos, llene todas las celdas";
                         break;
                     default:
-                        str = "Error, SUPER Desconosido";
+                        sMensaje = "Error, SUPER Desconosido";
                         break;
                 }
-                if (!flag)
+                if (!bGuardado)
                 {
-                    int num = (int)MessageBox.Show((IWin32Window)this, str, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(this, sMensaje, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 else
                     this.Close();
@@ -299,7 +298,7 @@ namespace SistemaActivosFijos
 
         private void InitializeComponent()
         {
-            this.components = (IContainer)new Container();
+            this.components = new Container();
             ComponentResourceManager resourceManager = new ComponentResourceManager(typeof(TfrmNewCentroCostos));
             this.ilImagenes16x16 = new ImageList(this.components);
             this.groupBox1 = new GroupBox();
@@ -339,23 +338,23 @@ namespace SistemaActivosFijos
             this.ilImagenes16x16.Images.SetKeyName(16, "expirados01.ico");
             this.ilImagenes16x16.Images.SetKeyName(17, "expirados02.ico");
             this.ilImagenes16x16.Images.SetKeyName(18, "nuevo_16x16.ico");
-            this.groupBox1.Controls.Add((Control)this.groupBox2);
-            this.groupBox1.Controls.Add((Control)this.btnCancelar);
-            this.groupBox1.Controls.Add((Control)this.btnAceptar);
-            this.groupBox1.Controls.Add((Control)this.txtDescripcion);
-            this.groupBox1.Controls.Add((Control)this.label4);
-            this.groupBox1.Controls.Add((Control)this.txtCodPadre);
-            this.groupBox1.Controls.Add((Control)this.label3);
-            this.groupBox1.Controls.Add((Control)this.txtCodigo);
-            this.groupBox1.Controls.Add((Control)this.label2);
-            this.groupBox1.Controls.Add((Control)this.cbYear);
-            this.groupBox1.Controls.Add((Control)this.label1);
+            this.groupBox1.Controls.Add(this.groupBox2);
+            this.groupBox1.Controls.Add(this.btnCancelar);
+            this.groupBox1.Controls.Add(this.btnAceptar);
+            this.groupBox1.Controls.Add(this.txtDescripcion);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Controls.Add(this.txtCodPadre);
+            this.groupBox1.Controls.Add(this.label3);
+            this.groupBox1.Controls.Add(this.txtCodigo);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.cbYear);
+            this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Location = new Point(12, 12);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new Size(561, 356);
             this.groupBox1.TabIndex = 0;
             this.groupBox1.TabStop = false;
-            this.groupBox2.Controls.Add((Control)this.tvLocacion);
+            this.groupBox2.Controls.Add(this.tvLocacion);
             this.groupBox2.Location = new Point(38, 39);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new Size(252, 279);
@@ -436,11 +435,11 @@ namespace SistemaActivosFijos
             this.cbYear.FormattingEnabled = true;
             this.cbYear.Items.AddRange(new object[5]
             {
-        (object) "2005",
-        (object) "2006",
-        (object) "2007",
-        (object) "2008",
-        (object) "2009"
+        "2005",
+        "2006",
+        "2007",
+        "2008",
+        "2009"
             });
             this.cbYear.Location = new Point(376, 58);
             this.cbYear.Name = "cbYear";
@@ -456,7 +455,7 @@ namespace SistemaActivosFijos
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(585, 380);
-            this.Controls.Add((Control)this.groupBox1);
+            this.Controls.Add(this.groupBox1);
             this.Name = "TfrmNewCentroCostos";
             this.Text = "Nuevo centro de costos";
             this.Load += new EventHandler(this.TfrmNewCentroCostos_Load);
