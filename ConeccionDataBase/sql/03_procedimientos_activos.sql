@@ -1,7 +1,7 @@
 -- Procedimientos de activos fijos: activos, vistas, cambios, movimientos, inventarios y reportes.
 USE db_pruebas;
 
--- the columns of the given SELECT text (frmMain.4.cs, TfrmBuscarActivo2.cs): the asset lists and reports show them
+-- the columns of the given SELECT text (frmMain.Locaciones.cs, TfrmBuscarActivo2.cs): the asset lists and reports show them
 CREATE VIEW vw_activos AS
 SELECT a.activofijoid, a.etiqueta, a.descripcion, a.fcompra, c.cent_desc, cu.cuen_codigo,
        t.trab_nombres, t.trab_apellidos, a.situacion, co.descripcion AS condicion,

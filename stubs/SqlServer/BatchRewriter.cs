@@ -1,6 +1,6 @@
 // Stand-in for Microsoft SQL Server, used only on this machine: it speaks TDS to the client and hands every
 // request to MariaDB. This file rewrites the only T-SQL forms that the application's SQL text uses
-// (fnGetActivosPersonalizado, built in frmMain.4.cs and TfrmBuscarActivo2.cs) into MariaDB's dialect:
+// (fnGetActivosPersonalizado, built in frmMain.Locaciones.cs and TfrmBuscarActivo2.cs) into MariaDB's dialect:
 //   [alias] = expr          (a select-list item)  ->  expr AS `alias`
 //   DATEADD(day, n, x)                            ->  DATE_ADD(x, INTERVAL n DAY)
 //   [name]                                        ->  `name`
