@@ -15,7 +15,7 @@ namespace SistemaActivosFijos
         private ImageList ilImagenes16x16;
         private GroupBox groupBox1;
         private GroupBox groupBox2;
-        private TreeView tvLocacion;
+        private TreeView tvCentroCosto;
         private Button btnCancelar;
         private Button btnAceptar;
         private TextBox txtDescripcion;
@@ -53,7 +53,7 @@ namespace SistemaActivosFijos
         /// Builds the tag for a node and adds it under the given parent, or at top level when the
         /// parent is null. Rows of other periods are not added and null is returned.
         /// </summary>
-        private TreeNode fnAddNodeLocation(TreeNode ndoPadreX, int centrocostoidX, string cent_anoX, string cent_codigoX, string cent_codpadreX, string cent_descX, TIPOCENTROCOSTO iTipoNodoX, byte iIconoAX, byte iIconoBX, int PeriodoIDX)
+        private TreeNode fnAddNodeCentroCostos(TreeNode ndoPadreX, int centrocostoidX, string cent_anoX, string cent_codigoX, string cent_codpadreX, string cent_descX, TIPOCENTROCOSTO iTipoNodoX, byte iIconoAX, byte iIconoBX, int PeriodoIDX)
         {
             TCentroCosto objNodo;
             objNodo.centrocostoid = centrocostoidX;
@@ -71,7 +71,7 @@ namespace SistemaActivosFijos
             {
                 if (ndoPadreX == null)
                 {
-                    tnodo = this.tvLocacion.Nodes.Add(objNodo.cent_desc);
+                    tnodo = this.tvCentroCosto.Nodes.Add(objNodo.cent_desc);
                     tnodo.ImageIndex = objNodo.iIconoA;
                     tnodo.SelectedImageIndex = objNodo.iIconoB;
                     tnodo.Tag = objNodo;
@@ -116,7 +116,7 @@ namespace SistemaActivosFijos
                     }
                 }
             }
-            return this.tvLocacion.Nodes[0];
+            return this.tvCentroCosto.Nodes[0];
         }
 
         /// <summary>
@@ -128,9 +128,9 @@ namespace SistemaActivosFijos
         public void fnLoadCentroCostos(string sNodoSeleccionadoPorCodigo)
         {
             bool bSeleccionarPorCodigo = sNodoSeleccionadoPorCodigo.Length > 0;
-            this.tvLocacion.Nodes.Clear();
+            this.tvCentroCosto.Nodes.Clear();
             // The root is added first; every later search starts at Nodes[0].
-            TreeNode ndoNodoActivoParaSeleccionar = this.fnAddNodeLocation(null, 0, "", "", "", "Centro costos", TIPOCENTROCOSTO.RAIZ, (byte)IMAGENARBOL.CARPETACERRADA, (byte)IMAGENARBOL.CARPETAABIERTA, this.formularioPadre.iCurrentPeriodoID);
+            TreeNode ndoNodoActivoParaSeleccionar = this.fnAddNodeCentroCostos(null, 0, "", "", "", "Centro costos", TIPOCENTROCOSTO.RAIZ, (byte)IMAGENARBOL.CARPETACERRADA, (byte)IMAGENARBOL.CARPETAABIERTA, this.formularioPadre.iCurrentPeriodoID);
             DbDataReader idr = this.formularioPadre.objNegocio.fnGetCentroCostos(this.formularioPadre.iCurrentPeriodoID);
             if (idr.HasRows)
             {
@@ -138,14 +138,14 @@ namespace SistemaActivosFijos
                 {
                     // Columns are read by position: 0 id, 2 code, 3 parent code, 4 description, 5
                     // period id. A row from another period yields a null node.
-                    TreeNode nodoAgregado = this.fnAddNodeLocation(this.fnSearchForNodeNameFather(this.tvLocacion.Nodes[0], idr["cent_codpadre"].ToString()), int.Parse(idr[0].ToString()), idr["cent_ano"].ToString(), idr[2].ToString(), idr[3].ToString(), idr[4].ToString(), TIPOCENTROCOSTO.NODO, (byte)5, (byte)6, int.Parse(idr[5].ToString()));
+                    TreeNode nodoAgregado = this.fnAddNodeCentroCostos(this.fnSearchForNodeNameFather(this.tvCentroCosto.Nodes[0], idr["cent_codpadre"].ToString()), int.Parse(idr[0].ToString()), idr["cent_ano"].ToString(), idr[2].ToString(), idr[3].ToString(), idr[4].ToString(), TIPOCENTROCOSTO.NODO, (byte)5, (byte)6, int.Parse(idr[5].ToString()));
                     if (bSeleccionarPorCodigo && idr[2].ToString().ToLower().Trim() == sNodoSeleccionadoPorCodigo.ToLower().Trim())
                         ndoNodoActivoParaSeleccionar = nodoAgregado;
                 }
             }
-            this.tvLocacion.Nodes[0].Expand();
+            this.tvCentroCosto.Nodes[0].Expand();
             idr.Close();
-            this.tvLocacion.SelectedNode = ndoNodoActivoParaSeleccionar;
+            this.tvCentroCosto.SelectedNode = ndoNodoActivoParaSeleccionar;
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)
@@ -174,9 +174,9 @@ namespace SistemaActivosFijos
         /// </summary>
         public TreeNode fnPuedoAgregarCentroCostos()
         {
-            if (this.fnGetCentroCostosNodeType(this.tvLocacion.SelectedNode) != TIPOCENTROCOSTO.NODO)
+            if (this.fnGetCentroCostosNodeType(this.tvCentroCosto.SelectedNode) != TIPOCENTROCOSTO.NODO)
                 return null;
-            return this.tvLocacion.SelectedNode.Nodes.Count > 0 ? null : this.tvLocacion.SelectedNode;
+            return this.tvCentroCosto.SelectedNode.Nodes.Count > 0 ? null : this.tvCentroCosto.SelectedNode;
         }
 
         /// <summary>
@@ -212,12 +212,12 @@ namespace SistemaActivosFijos
             return sCodigo;
         }
 
-        private void tvLocacion_AfterSelect(object sender, TreeViewEventArgs e)
+        private void tvCentroCosto_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            if (this.tvLocacion.SelectedNode != null)
+            if (this.tvCentroCosto.SelectedNode != null)
             {
-                this.txtCodigo.Text = this.fnGetCodigo(this.tvLocacion.SelectedNode);
-                TCentroCosto tag = (TCentroCosto)this.tvLocacion.SelectedNode.Tag;
+                this.txtCodigo.Text = this.fnGetCodigo(this.tvCentroCosto.SelectedNode);
+                TCentroCosto tag = (TCentroCosto)this.tvCentroCosto.SelectedNode.Tag;
                 this.txtCodPadre.Text = tag.cent_codigo;
             }
             else
@@ -228,13 +228,13 @@ namespace SistemaActivosFijos
             }
         }
 
-        private void tvLocacion_MouseUp(object sender, MouseEventArgs e)
+        private void tvCentroCosto_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Right)
                 return;
             // Right click also selects the node under the cursor, which refreshes the proposed
             // code.
-            this.tvLocacion.SelectedNode = this.tvLocacion.GetNodeAt(e.X, e.Y);
+            this.tvCentroCosto.SelectedNode = this.tvCentroCosto.GetNodeAt(e.X, e.Y);
         }
 
         private void txtDescripcion_KeyPress(object sender, KeyPressEventArgs e)
@@ -303,7 +303,7 @@ namespace SistemaActivosFijos
             this.ilImagenes16x16 = new ImageList(this.components);
             this.groupBox1 = new GroupBox();
             this.groupBox2 = new GroupBox();
-            this.tvLocacion = new TreeView();
+            this.tvCentroCosto = new TreeView();
             this.btnCancelar = new Button();
             this.btnAceptar = new Button();
             this.txtDescripcion = new TextBox();
@@ -354,23 +354,23 @@ namespace SistemaActivosFijos
             this.groupBox1.Size = new Size(561, 356);
             this.groupBox1.TabIndex = 0;
             this.groupBox1.TabStop = false;
-            this.groupBox2.Controls.Add(this.tvLocacion);
+            this.groupBox2.Controls.Add(this.tvCentroCosto);
             this.groupBox2.Location = new Point(38, 39);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new Size(252, 279);
             this.groupBox2.TabIndex = 27;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Centro de costos";
-            this.tvLocacion.HideSelection = false;
-            this.tvLocacion.ImageIndex = 0;
-            this.tvLocacion.ImageList = this.ilImagenes16x16;
-            this.tvLocacion.Location = new Point(6, 19);
-            this.tvLocacion.Name = "tvLocacion";
-            this.tvLocacion.SelectedImageIndex = 0;
-            this.tvLocacion.Size = new Size(240, 254);
-            this.tvLocacion.TabIndex = 0;
-            this.tvLocacion.MouseUp += new MouseEventHandler(this.tvLocacion_MouseUp);
-            this.tvLocacion.AfterSelect += new TreeViewEventHandler(this.tvLocacion_AfterSelect);
+            this.tvCentroCosto.HideSelection = false;
+            this.tvCentroCosto.ImageIndex = 0;
+            this.tvCentroCosto.ImageList = this.ilImagenes16x16;
+            this.tvCentroCosto.Location = new Point(6, 19);
+            this.tvCentroCosto.Name = "tvCentroCosto";
+            this.tvCentroCosto.SelectedImageIndex = 0;
+            this.tvCentroCosto.Size = new Size(240, 254);
+            this.tvCentroCosto.TabIndex = 0;
+            this.tvCentroCosto.MouseUp += new MouseEventHandler(this.tvCentroCosto_MouseUp);
+            this.tvCentroCosto.AfterSelect += new TreeViewEventHandler(this.tvCentroCosto_AfterSelect);
             this.btnCancelar.Location = new Point(409, 291);
             this.btnCancelar.Name = "btnCancelar";
             this.btnCancelar.Size = new Size(94, 27);

@@ -78,7 +78,7 @@ namespace SistemaActivosFijos
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tvLocacion_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        private void tvCentroCosto_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             TCentroCosto pTCentroCosto = fnGetTCentroCostoFromNodo(tvCentroCosto.SelectedNode);
             // The detail window opens only for a leaf NODO that has not been shown yet. The

@@ -123,7 +123,7 @@ namespace SistemaActivosFijos
 			frm.Dispose();
 		}
 
-		private void tvLocacion_Enter(object sender, System.EventArgs e)
+		private void tvCentroCosto_Enter(object sender, System.EventArgs e)
 		{
 			iObjetoFocus = OBJETOFOCO.CENTROCOSTO;
 

@@ -73,7 +73,7 @@ namespace SistemaActivosFijos
             this.lblCaps = new System.Windows.Forms.ToolStripStatusLabel();
             this.pnlLeftToolbar = new System.Windows.Forms.Panel();
             this.tabControl1 = new System.Windows.Forms.TabControl();
-            this.tbLocacion = new System.Windows.Forms.TabPage();
+            this.tbCentroCosto = new System.Windows.Forms.TabPage();
             this.tvCentroCosto = new System.Windows.Forms.TreeView();
             this.ilImagenes16x16 = new System.Windows.Forms.ImageList(this.components);
             this.tbCategoria = new System.Windows.Forms.TabPage();
@@ -135,7 +135,7 @@ namespace SistemaActivosFijos
             this.statusStrip.SuspendLayout();
             this.pnlLeftToolbar.SuspendLayout();
             this.tabControl1.SuspendLayout();
-            this.tbLocacion.SuspendLayout();
+            this.tbCentroCosto.SuspendLayout();
             this.tbCategoria.SuspendLayout();
             this.pnBuscarCategoria.SuspendLayout();
             this.tbVista.SuspendLayout();
@@ -684,7 +684,7 @@ namespace SistemaActivosFijos
             // 
             // tabControl1
             // 
-            this.tabControl1.Controls.Add(this.tbLocacion);
+            this.tabControl1.Controls.Add(this.tbCentroCosto);
             this.tabControl1.Controls.Add(this.tbCategoria);
             this.tabControl1.Controls.Add(this.tbVista);
             this.tabControl1.Controls.Add(this.tbLocalizacion);
@@ -698,16 +698,16 @@ namespace SistemaActivosFijos
             this.tabControl1.Enter += new System.EventHandler(this.tabControl1_Enter);
             this.tabControl1.Leave += new System.EventHandler(this.tabControl1_Leave);
             // 
-            // tbLocacion
+            // tbCentroCosto
             // 
-            this.tbLocacion.Controls.Add(this.tvCentroCosto);
-            this.tbLocacion.Location = new System.Drawing.Point(4, 22);
-            this.tbLocacion.Name = "tbLocacion";
-            this.tbLocacion.Size = new System.Drawing.Size(252, 616);
-            this.tbLocacion.TabIndex = 0;
-            this.tbLocacion.Text = "Centros";
-            this.tbLocacion.UseVisualStyleBackColor = true;
-            this.tbLocacion.Enter += new System.EventHandler(this.tbLocacion_Enter);
+            this.tbCentroCosto.Controls.Add(this.tvCentroCosto);
+            this.tbCentroCosto.Location = new System.Drawing.Point(4, 22);
+            this.tbCentroCosto.Name = "tbCentroCosto";
+            this.tbCentroCosto.Size = new System.Drawing.Size(252, 616);
+            this.tbCentroCosto.TabIndex = 0;
+            this.tbCentroCosto.Text = "Centros";
+            this.tbCentroCosto.UseVisualStyleBackColor = true;
+            this.tbCentroCosto.Enter += new System.EventHandler(this.tbCentroCosto_Enter);
             // 
             // tvCentroCosto
             // 
@@ -720,10 +720,10 @@ namespace SistemaActivosFijos
             this.tvCentroCosto.SelectedImageIndex = 0;
             this.tvCentroCosto.Size = new System.Drawing.Size(252, 616);
             this.tvCentroCosto.TabIndex = 0;
-            this.tvCentroCosto.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvLocacion_AfterSelect);
-            this.tvCentroCosto.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.tvLocacion_NodeMouseDoubleClick);
-            this.tvCentroCosto.Enter += new System.EventHandler(this.tvLocacion_Enter);
-            this.tvCentroCosto.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tvLocacion_MouseUp);
+            this.tvCentroCosto.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvCentroCosto_AfterSelect);
+            this.tvCentroCosto.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.tvCentroCosto_NodeMouseDoubleClick);
+            this.tvCentroCosto.Enter += new System.EventHandler(this.tvCentroCosto_Enter);
+            this.tvCentroCosto.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tvCentroCosto_MouseUp);
             // 
             // ilImagenes16x16
             // 
@@ -1056,7 +1056,7 @@ namespace SistemaActivosFijos
             this.mnuPPropiedades});
             this.pmnuCentroCostos.Name = "pmnuCentroCostos";
             this.pmnuCentroCostos.Size = new System.Drawing.Size(150, 76);
-            this.pmnuCentroCostos.Opening += new System.ComponentModel.CancelEventHandler(this.pmnuLocation_Opening);
+            this.pmnuCentroCostos.Opening += new System.ComponentModel.CancelEventHandler(this.pmnuCentroCostos_Opening);
             // 
             // mnuAgregarNuevo
             // 
@@ -1281,7 +1281,7 @@ namespace SistemaActivosFijos
             this.statusStrip.PerformLayout();
             this.pnlLeftToolbar.ResumeLayout(false);
             this.tabControl1.ResumeLayout(false);
-            this.tbLocacion.ResumeLayout(false);
+            this.tbCentroCosto.ResumeLayout(false);
             this.tbCategoria.ResumeLayout(false);
             this.pnBuscarCategoria.ResumeLayout(false);
             this.pnBuscarCategoria.PerformLayout();
@@ -1366,7 +1366,7 @@ namespace SistemaActivosFijos
         private System.Windows.Forms.ToolStripStatusLabel lblCaps;
         private System.Windows.Forms.Panel pnlLeftToolbar;
         private System.Windows.Forms.TabControl tabControl1;
-        private System.Windows.Forms.TabPage tbLocacion;
+        private System.Windows.Forms.TabPage tbCentroCosto;
         private System.Windows.Forms.TreeView tvCentroCosto;
         private System.Windows.Forms.ImageList ilImagenes16x16;
         private System.Windows.Forms.TabPage tbCategoria;

@@ -179,7 +179,7 @@ namespace SistemaActivosFijos
             }
         }
 
-        private void tbLocacion_Enter(object sender, EventArgs e)
+        private void tbCentroCosto_Enter(object sender, EventArgs e)
         {
             tvCentroCosto.Focus();
         }

@@ -725,7 +725,7 @@ namespace SistemaActivosFijos
         }
 
 
-        private void pmnuLocation_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        private void pmnuCentroCostos_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
 
             // These checks only disable items and never enable them. Enabling is left to the mouse
@@ -756,7 +756,7 @@ namespace SistemaActivosFijos
             }
         }
 
-        private void tvLocacion_MouseUp(object sender, MouseEventArgs e)
+        private void tvCentroCosto_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {
@@ -804,12 +804,12 @@ namespace SistemaActivosFijos
             }
         }
 
-        private void tvLocacion_AfterSelect(object sender, TreeViewEventArgs e)
+        private void tvCentroCosto_AfterSelect(object sender, TreeViewEventArgs e)
         {
             fnActualizarOpciones();
         }
 
-        TreeNode fnAddNodeLocation(TreeNode ndoPadreX, int centrocostoidX, string cent_anoX, string cent_codigoX, 
+        TreeNode fnAddNodeCentroCostos(TreeNode ndoPadreX, int centrocostoidX, string cent_anoX, string cent_codigoX, 
             string cent_codpadreX, string cent_descX, TIPOCENTROCOSTO iTipoNodoX, byte iIconoAX, byte iIconoBX,
             int PeriodoIDX)
         {
@@ -920,7 +920,7 @@ namespace SistemaActivosFijos
             tvCentroCosto.Nodes.Clear();
             // The root starts as the selection and is kept when no code is requested or no row's
             // code matches.
-            TreeNode ndoSeleccionado = fnAddNodeLocation(null, 0, "", "", "", "Centro costos", TIPOCENTROCOSTO.RAIZ,
+            TreeNode ndoSeleccionado = fnAddNodeCentroCostos(null, 0, "", "", "", "Centro costos", TIPOCENTROCOSTO.RAIZ,
                 3, 4, iCurrentPeriodoID);
             TreeNode ndoCentroCosto;
 
@@ -932,7 +932,7 @@ namespace SistemaActivosFijos
                     // Each row is placed under the node found for its cent_codpadre. Columns are
                     // read partly by name and partly by position, so the query's column order (id,
                     // year, code, parent code, description, period id) must not change.
-                    ndoCentroCosto = fnAddNodeLocation(fnSearchForNodeNameFatherCentroCostos(tvCentroCosto.Nodes[0], drDatos["cent_codpadre"].ToString()),
+                    ndoCentroCosto = fnAddNodeCentroCostos(fnSearchForNodeNameFatherCentroCostos(tvCentroCosto.Nodes[0], drDatos["cent_codpadre"].ToString()),
                         int.Parse(drDatos[0].ToString()), drDatos["cent_ano"].ToString(), drDatos[2].ToString(),
                         drDatos[3].ToString(), drDatos[4].ToString(), TIPOCENTROCOSTO.NODO, 5, 6,
                         int.Parse(drDatos[5].ToString()));
@@ -950,7 +950,7 @@ namespace SistemaActivosFijos
 
             // The deleted-items node is added after all cost centres, so it is always the last
             // top-level node and never Nodes[0].
-            TreeNode ndoPapelera = fnAddNodeLocation(null, 0, "", "", "", "Elementos eliminados", TIPOCENTROCOSTO.ELIMINADOS, 9, 9,
+            TreeNode ndoPapelera = fnAddNodeCentroCostos(null, 0, "", "", "", "Elementos eliminados", TIPOCENTROCOSTO.ELIMINADOS, 9, 9,
                 iCurrentPeriodoID);
             tvCentroCosto.Nodes[0].Expand();
             drDatos.Close();

@@ -207,25 +207,25 @@ namespace SistemaActivosFijos.Tests
                 Assert.Equal(sPadre + ".08", txtCodigo.Text);
                 Assert.Equal(sPadre, fnCampo<TextBox>(frmNuevo, "txtCodPadre").Text);
 
-                TreeView tvLocacion = fnCampo<TreeView>(frmNuevo, "tvLocacion");
-                tvLocacion.SelectedNode = fnNodo(tvLocacion.Nodes, "CENTRO " + sPadre + ".07");
+                TreeView tvCentroCostoNuevo = fnCampo<TreeView>(frmNuevo, "tvCentroCosto");
+                tvCentroCostoNuevo.SelectedNode = fnNodo(tvCentroCostoNuevo.Nodes, "CENTRO " + sPadre + ".07");
                 Assert.Equal(sPadre + ".07.01", txtCodigo.Text);
 
                 int iMayor = 0;
-                foreach (TreeNode ndoCentro in tvLocacion.Nodes[0].Nodes)
+                foreach (TreeNode ndoCentro in tvCentroCostoNuevo.Nodes[0].Nodes)
                 {
                     string sCodigo = ((TCentroCosto)ndoCentro.Tag).cent_codigo;
                     int iFinal = int.Parse(sCodigo.Substring(sCodigo.Length - 2));
                     if (iFinal > iMayor && iFinal != 99)
                         iMayor = iFinal;
                 }
-                tvLocacion.SelectedNode = tvLocacion.Nodes[0];
+                tvCentroCostoNuevo.SelectedNode = tvCentroCostoNuevo.Nodes[0];
                 Assert.Equal((iMayor + 1).ToString("00"), txtCodigo.Text);
                 Assert.Equal("", fnCampo<TextBox>(frmNuevo, "txtCodPadre").Text);
 
                 // the first centre of a period with none
-                tvLocacion.Nodes[0].Nodes.Clear();
-                Assert.Equal("01", fnLlamar(frmNuevo, "fnGetCodigo", tvLocacion.Nodes[0]));
+                tvCentroCostoNuevo.Nodes[0].Nodes.Clear();
+                Assert.Equal("01", fnLlamar(frmNuevo, "fnGetCodigo", tvCentroCostoNuevo.Nodes[0]));
             }
         }
 
