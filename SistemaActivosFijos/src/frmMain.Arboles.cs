@@ -146,21 +146,21 @@ namespace SistemaActivosFijos
         /// </summary>
         private void fnEliminarCentroCosto()
         {
-            TCentroCosto pVista = fnGetTCentroCostoFromNodo(tvCentroCosto.SelectedNode);
+            TCentroCosto pTCentroCosto = fnGetTCentroCostoFromNodo(tvCentroCosto.SelectedNode);
             // Only leaf NODO entries can be deleted. Branches and special nodes are ignored
             // without a message.
-            if (pVista.iTipoNodo == TIPOCENTROCOSTO.NODO && tvCentroCosto.SelectedNode.Nodes.Count == 0)
+            if (pTCentroCosto.iTipoNodo == TIPOCENTROCOSTO.NODO && tvCentroCosto.SelectedNode.Nodes.Count == 0)
             {
                 // An id of 0 comes from the fallback in fnGetTCentroCostoFromNodo, meaning the
                 // node carried no valid cost centre.
-                if (pVista.centrocostoid > 0)
+                if (pTCentroCosto.centrocostoid > 0)
                 {
                     // Button2 (No) is the default, so pressing Enter does not delete.
                     if (MessageBox.Show(this, "¿Desea eliminar el centro de costo?", "Eliminar", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         // 1 means assets still depend on the cost centre and 2 means the code was
                         // rejected. Any other result is treated as a successful delete.
-                        switch (objNegocio.fnDeleteCentroCostos(pVista.centrocostoid, iCurrentUserID))
+                        switch (objNegocio.fnDeleteCentroCostos(pTCentroCosto.centrocostoid, iCurrentUserID))
                         {
                             case 1:
                                 MessageBox.Show(this, "ERROR el centro de costos tiene activos que dependen de el", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -171,10 +171,10 @@ namespace SistemaActivosFijos
                             default:
                                 // After a delete the tree is reloaded from the parent's code, the
                                 // root's ("") selecting the root.
-                                pVista = fnGetTCentroCostoFromNodo(tvCentroCosto.SelectedNode.Parent);
-                                if (pVista.iTipoNodo == TIPOCENTROCOSTO.NODO || pVista.iTipoNodo == TIPOCENTROCOSTO.RAIZ)
+                                pTCentroCosto = fnGetTCentroCostoFromNodo(tvCentroCosto.SelectedNode.Parent);
+                                if (pTCentroCosto.iTipoNodo == TIPOCENTROCOSTO.NODO || pTCentroCosto.iTipoNodo == TIPOCENTROCOSTO.RAIZ)
                                 {
-                                    fnLoadCentroCostos(pVista.cent_codigo);
+                                    fnLoadCentroCostos(pTCentroCosto.cent_codigo);
                                 }
                                 break;
                         }
@@ -243,16 +243,16 @@ namespace SistemaActivosFijos
         /// </summary>
         private void fnPropiedadesCentroCosto()
         {
-            TCentroCosto pVista = fnGetTCentroCostoFromNodo(tvCentroCosto.SelectedNode);
+            TCentroCosto pTCentroCosto = fnGetTCentroCostoFromNodo(tvCentroCosto.SelectedNode);
             // The root node has id 0 as well. The error is shown only for non-root nodes, so
             // right-clicking properties on the root stays silent.
-            if (pVista.centrocostoid > 0)
+            if (pTCentroCosto.centrocostoid > 0)
             {
-                TfrmPropiedadesCentroCosto frmPropiedadesCentroCosto = new TfrmPropiedadesCentroCosto(this, pVista.centrocostoid);
-                frmPropiedadesCentroCosto.txtCodigo.Text = pVista.centrocostoid.ToString();
-                frmPropiedadesCentroCosto.txtCodEntidad.Text = pVista.cent_codigo;
-                frmPropiedadesCentroCosto.txtCodEntidadPadre.Text = pVista.cent_codpadre;
-                frmPropiedadesCentroCosto.txtDescripcion.Text = pVista.cent_desc;
+                TfrmPropiedadesCentroCosto frmPropiedadesCentroCosto = new TfrmPropiedadesCentroCosto(this, pTCentroCosto.centrocostoid);
+                frmPropiedadesCentroCosto.txtCodigo.Text = pTCentroCosto.centrocostoid.ToString();
+                frmPropiedadesCentroCosto.txtCodEntidad.Text = pTCentroCosto.cent_codigo;
+                frmPropiedadesCentroCosto.txtCodEntidadPadre.Text = pTCentroCosto.cent_codpadre;
+                frmPropiedadesCentroCosto.txtDescripcion.Text = pTCentroCosto.cent_desc;
                 // When the fiscal period is locked, the dialog still opens for viewing, but the
                 // description is read-only and Aceptar is disabled.
                 if (bPeriodoBloqueado)
@@ -266,12 +266,12 @@ namespace SistemaActivosFijos
                 {
                     // The tree is reloaded after saving so the node shows the edited description.
                     objNegocio.fnUpdateDatosCentroCosto(frmPropiedadesCentroCosto.sDescripcion, frmPropiedadesCentroCosto.iCodigoCentroCostos, iCurrentUserID);
-                    fnLoadCentroCostos(pVista.cent_codigo);
+                    fnLoadCentroCostos(pTCentroCosto.cent_codigo);
                 }
             }
             else
             {
-                if (pVista.iTipoNodo != TIPOCENTROCOSTO.RAIZ)
+                if (pTCentroCosto.iTipoNodo != TIPOCENTROCOSTO.RAIZ)
                 {
                     MessageBox.Show("Error el codigo del centro de costos es no valido");
                 }
@@ -286,14 +286,14 @@ namespace SistemaActivosFijos
         {
             // Locations reuse the cost-centre properties dialog. The location id is passed in as
             // the code.
-            TLocacion pVista = fnGetTLocacionFromNodo(tvLocalizacion.SelectedNode);
-            if (pVista.locacionid > 0)
+            TLocacion pTLocacion = fnGetTLocacionFromNodo(tvLocalizacion.SelectedNode);
+            if (pTLocacion.locacionid > 0)
             {
-                TfrmPropiedadesCentroCosto frmPropiedadesCentroCosto = new TfrmPropiedadesCentroCosto(this, pVista.locacionid);
-                frmPropiedadesCentroCosto.txtCodigo.Text = pVista.locacionid.ToString();
-                frmPropiedadesCentroCosto.txtCodEntidad.Text = pVista.cent_codigo;
-                frmPropiedadesCentroCosto.txtCodEntidadPadre.Text = pVista.cent_codpadre;
-                frmPropiedadesCentroCosto.txtDescripcion.Text = pVista.cent_desc;
+                TfrmPropiedadesCentroCosto frmPropiedadesCentroCosto = new TfrmPropiedadesCentroCosto(this, pTLocacion.locacionid);
+                frmPropiedadesCentroCosto.txtCodigo.Text = pTLocacion.locacionid.ToString();
+                frmPropiedadesCentroCosto.txtCodEntidad.Text = pTLocacion.cent_codigo;
+                frmPropiedadesCentroCosto.txtCodEntidadPadre.Text = pTLocacion.cent_codpadre;
+                frmPropiedadesCentroCosto.txtDescripcion.Text = pTLocacion.cent_desc;
                 // The same fiscal-period lock applies to location properties.
                 if (bPeriodoBloqueado)
                 {
@@ -303,13 +303,13 @@ namespace SistemaActivosFijos
                 if (frmPropiedadesCentroCosto.ShowDialog() == DialogResult.OK)
                 {
                     objNegocio.fnUpdateDatosLocalizacion(frmPropiedadesCentroCosto.sDescripcion, frmPropiedadesCentroCosto.iCodigoCentroCostos, iCurrentUserID);
-                    fnLoadLocacion(pVista.cent_codigo);
+                    fnLoadLocacion(pTLocacion.cent_codigo);
                 }
                 frmPropiedadesCentroCosto.Dispose();
             }
             else
             {
-                if (pVista.iTipoNodo != TIPOCENTROCOSTO.RAIZ)
+                if (pTLocacion.iTipoNodo != TIPOCENTROCOSTO.RAIZ)
                 {
                     MessageBox.Show("Error el codigo de la localizacion no es valido");
                 }
@@ -446,17 +446,17 @@ namespace SistemaActivosFijos
         {
             iMenuVentanaCount++;
 
-            TfrmNewCategoria orfrmNewCategoria = new TfrmNewCategoria(this);
-            orfrmNewCategoria.FormClosed += fnGeneral_OnFormClosed;
-            orfrmNewCategoria.Tag = iMenuVentanaCount;
-            orfrmNewCategoria.MdiParent = this;
-            orfrmNewCategoria.Show();
-            orfrmNewCategoria.WindowState = FormWindowState.Maximized;            
+            TfrmNewCategoria frmNewCategoria = new TfrmNewCategoria(this);
+            frmNewCategoria.FormClosed += fnGeneral_OnFormClosed;
+            frmNewCategoria.Tag = iMenuVentanaCount;
+            frmNewCategoria.MdiParent = this;
+            frmNewCategoria.Show();
+            frmNewCategoria.WindowState = FormWindowState.Maximized;            
             mnuMatriz[iMenuVentanaCount].mnuSubMenu = new ToolStripMenuItem("Nueva Categoria");
             this.windowsMenu.DropDownItems.Add(mnuMatriz[iMenuVentanaCount].mnuSubMenu);
             mnuMatriz[iMenuVentanaCount].mnuSubMenu.Tag = iMenuVentanaCount;
             mnuMatriz[iMenuVentanaCount].mnuSubMenu.Click += fnGeneral_OnMenuVentanaClick;
-            mnuMatriz[iMenuVentanaCount].ftmFormulario = orfrmNewCategoria;
+            mnuMatriz[iMenuVentanaCount].ftmFormulario = frmNewCategoria;
             bNuevoCategoria = true;
         }
 
@@ -510,23 +510,23 @@ namespace SistemaActivosFijos
         {
             // No null check is made. A missing node falls back to a category with id 0.
             TCategoria SCategoria = fnGetCategoriaFromNode(tvCategoria.SelectedNode);
-            TfrmPropiedadesCategoria orfrmPropiedadesCategoria = new TfrmPropiedadesCategoria(this, SCategoria.categoriaid);
-            orfrmPropiedadesCategoria.txtCodigo.Text = SCategoria.categoriaid.ToString();
-            orfrmPropiedadesCategoria.txtNombre.Text = SCategoria.nombre;
-            orfrmPropiedadesCategoria.txtDescripcion.Text = SCategoria.descripcion;
+            TfrmPropiedadesCategoria frmPropiedadesCategoria = new TfrmPropiedadesCategoria(this, SCategoria.categoriaid);
+            frmPropiedadesCategoria.txtCodigo.Text = SCategoria.categoriaid.ToString();
+            frmPropiedadesCategoria.txtNombre.Text = SCategoria.nombre;
+            frmPropiedadesCategoria.txtDescripcion.Text = SCategoria.descripcion;
 
 
             // A locked period leaves the dialog view-only.
             if (bPeriodoBloqueado)
             {
-                orfrmPropiedadesCategoria.txtNombre.ReadOnly = true;
-                orfrmPropiedadesCategoria.txtDescripcion.ReadOnly = true;
-                orfrmPropiedadesCategoria.btnAceptar.Enabled = false;
+                frmPropiedadesCategoria.txtNombre.ReadOnly = true;
+                frmPropiedadesCategoria.txtDescripcion.ReadOnly = true;
+                frmPropiedadesCategoria.btnAceptar.Enabled = false;
             }
 
-            if (orfrmPropiedadesCategoria.ShowDialog() == DialogResult.OK)
+            if (frmPropiedadesCategoria.ShowDialog() == DialogResult.OK)
             {
-                objNegocio.fnUpdateCategoria(orfrmPropiedadesCategoria.sNombre, orfrmPropiedadesCategoria.sDescripcion, orfrmPropiedadesCategoria.iCodigoCategoria, iCurrentUserID);
+                objNegocio.fnUpdateCategoria(frmPropiedadesCategoria.sNombre, frmPropiedadesCategoria.sDescripcion, frmPropiedadesCategoria.iCodigoCategoria, iCurrentUserID);
                 fnLoadCategorias();
             }
         }
@@ -561,19 +561,19 @@ namespace SistemaActivosFijos
             if (tvCategoria.SelectedNode != null)
             {
                 TCategoria SCategoria = fnGetCategoriaFromNode(tvCategoria.SelectedNode);
-                TfrmDetalleCategoria orfrmDetalleCategoria = new TfrmDetalleCategoria(this, SCategoria);
+                TfrmDetalleCategoria frmDetalleCategoria = new TfrmDetalleCategoria(this, SCategoria);
                 iMenuVentanaCount++;
-                orfrmDetalleCategoria.FormClosed += fnGeneral_OnFormClosed;
-                orfrmDetalleCategoria.Tag = iMenuVentanaCount;
-                orfrmDetalleCategoria.MdiParent = this;
-                orfrmDetalleCategoria.Show();
-                orfrmDetalleCategoria.lblNombreCategoria.Text = SCategoria.nombre;
-                orfrmDetalleCategoria.WindowState = FormWindowState.Maximized;
+                frmDetalleCategoria.FormClosed += fnGeneral_OnFormClosed;
+                frmDetalleCategoria.Tag = iMenuVentanaCount;
+                frmDetalleCategoria.MdiParent = this;
+                frmDetalleCategoria.Show();
+                frmDetalleCategoria.lblNombreCategoria.Text = SCategoria.nombre;
+                frmDetalleCategoria.WindowState = FormWindowState.Maximized;
                 mnuMatriz[iMenuVentanaCount].mnuSubMenu = new ToolStripMenuItem("Detalle categoria - " + SCategoria.nombre.ToUpper());
                 this.windowsMenu.DropDownItems.Add(mnuMatriz[iMenuVentanaCount].mnuSubMenu);
                 mnuMatriz[iMenuVentanaCount].mnuSubMenu.Tag = iMenuVentanaCount;
                 mnuMatriz[iMenuVentanaCount].mnuSubMenu.Click += fnGeneral_OnMenuVentanaClick;
-                mnuMatriz[iMenuVentanaCount].ftmFormulario = orfrmDetalleCategoria;
+                mnuMatriz[iMenuVentanaCount].ftmFormulario = frmDetalleCategoria;
                 bDetalleCategoria = true;
             }
         }
@@ -609,10 +609,10 @@ namespace SistemaActivosFijos
                         bDetalleEmpleado = true;
                         break;
                     case TIPOVISTA.GARANTIA_ITEM_SINEXPIRAR:
-                        funDetallesActivosGarantia(TIPOGARANTIA.GARANTIA_ITEM_SINEXPIRAR);
+                        fnDetallesActivosGarantia(TIPOGARANTIA.GARANTIA_ITEM_SINEXPIRAR);
                         break;
                     case TIPOVISTA.GARANTIA_ITEM_EXPIRADO:
-                        funDetallesActivosGarantia(TIPOGARANTIA.GARANTIA_ITEM_EXPIRADO);
+                        fnDetallesActivosGarantia(TIPOGARANTIA.GARANTIA_ITEM_EXPIRADO);
                         break;
                     case TIPOVISTA.SITUACION_NOHABIDO:
                         fnDetalleActivoSituacion(TIPOSITUACION.SITUACION_NO_HABIDO);
@@ -662,8 +662,7 @@ namespace SistemaActivosFijos
             if (pFrmBuscarActivo.ShowDialog() == DialogResult.OK)
             {
                 // The filter text is trimmed before being passed to the detail window.
-                String pSQLFiltro1 = pFrmBuscarActivo.sSentenciaSQL.Trim();
-                TfrmDetallePersonalizado frmDetallePersonalizado = new TfrmDetallePersonalizado(this, pSQLFiltro1);
+                TfrmDetallePersonalizado frmDetallePersonalizado = new TfrmDetallePersonalizado(this, pFrmBuscarActivo.sSentenciaSQL.Trim());
                 fnShowDetallePersonalizado(frmDetallePersonalizado);
             }
             // A form shown with ShowDialog is not disposed when it closes, so it is released here
@@ -719,7 +718,7 @@ namespace SistemaActivosFijos
             bDetalleSituacion = true;
         }
 
-        private void funDetallesActivosGarantia(TIPOGARANTIA TipoGarantiaX)
+        private void fnDetallesActivosGarantia(TIPOGARANTIA TipoGarantiaX)
         {
             TfrmDetalleGarantia frmDetalleGarantia = new TfrmDetalleGarantia(this, TipoGarantiaX);
             iMenuVentanaCount++;

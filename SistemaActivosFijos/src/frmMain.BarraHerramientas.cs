@@ -136,7 +136,7 @@ namespace SistemaActivosFijos
 			this.fnActualizarOpciones();
 		}
 
-		private void textBox1_Enter(object sender, System.EventArgs e)
+		private void txtTextoBuscarCategoria_Enter(object sender, System.EventArgs e)
 		{
 			iObjetoFocus = OBJETOFOCO.CATEGORIA;
 			this.fnActualizarOpciones();
@@ -364,13 +364,13 @@ namespace SistemaActivosFijos
 					}
 				break;
 				case OBJETOFOCO.DETALLE_LOCALIZACION :
-					TfrmDetalleLocalizacion frmCentro1;
+					TfrmDetalleLocalizacion frmLocalizacion;
 					try
 					{
 						if(this.ActiveMdiChild != null)
 						{
-							frmCentro1 = (TfrmDetalleLocalizacion)this.ActiveMdiChild;
-							frmCentro1.fnRefrescar();
+							frmLocalizacion = (TfrmDetalleLocalizacion)this.ActiveMdiChild;
+							frmLocalizacion.fnRefrescar();
 						}
 					}
 					catch(Exception ex)
@@ -459,13 +459,13 @@ namespace SistemaActivosFijos
 					}
 				break;
 				case OBJETOFOCO.DETALLE_SITUACION :
-					TfrmDetalleSituacion frmHabidos;
+					TfrmDetalleSituacion frmSituacion;
 					try
 					{
 						if(this.ActiveMdiChild != null)
 						{
-							frmHabidos = (TfrmDetalleSituacion)this.ActiveMdiChild;
-							frmHabidos.fnRefrescar();
+							frmSituacion = (TfrmDetalleSituacion)this.ActiveMdiChild;
+							frmSituacion.fnRefrescar();
 						}
 					}
 					catch(Exception ex)

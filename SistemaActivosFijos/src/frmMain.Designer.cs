@@ -787,7 +787,7 @@ namespace SistemaActivosFijos
             this.txtTextoBuscarCategoria.Name = "txtTextoBuscarCategoria";
             this.txtTextoBuscarCategoria.Size = new System.Drawing.Size(180, 20);
             this.txtTextoBuscarCategoria.TabIndex = 0;
-            this.txtTextoBuscarCategoria.Enter += new System.EventHandler(this.textBox1_Enter);
+            this.txtTextoBuscarCategoria.Enter += new System.EventHandler(this.txtTextoBuscarCategoria_Enter);
             this.txtTextoBuscarCategoria.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTextoBuscarCategoria_KeyPress);
             // 
             // tbVista

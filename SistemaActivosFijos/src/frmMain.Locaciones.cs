@@ -271,41 +271,41 @@ FROM tbl_activofijo INNER JOIN
                                 TIPOCENTROCOSTO iTipoNodoX,
                                 byte iIconoAX,
                                 byte iIconoBX,
-                                int PeriododIDX)
+                                int PeriodoIDX)
         {
-            TLocacion objCentroCostos;
-            objCentroCostos.locacionid = locacionidX;
-            objCentroCostos.cent_ano = cent_anoX.Trim();
-            objCentroCostos.cent_codigo = cent_codigoX;
-            objCentroCostos.cent_codpadre = cent_codpadreX;
-            objCentroCostos.cent_desc = cent_descX;
-            objCentroCostos.iTipoNodo = iTipoNodoX;
-            objCentroCostos.iIconoA = iIconoAX;
-            objCentroCostos.iIconoB = iIconoBX;
-            objCentroCostos.bMostrado = false;
-            objCentroCostos.periodoid = PeriododIDX;
+            TLocacion tLocacion;
+            tLocacion.locacionid = locacionidX;
+            tLocacion.cent_ano = cent_anoX.Trim();
+            tLocacion.cent_codigo = cent_codigoX;
+            tLocacion.cent_codpadre = cent_codpadreX;
+            tLocacion.cent_desc = cent_descX;
+            tLocacion.iTipoNodo = iTipoNodoX;
+            tLocacion.iIconoA = iIconoAX;
+            tLocacion.iIconoB = iIconoBX;
+            tLocacion.bMostrado = false;
+            tLocacion.periodoid = PeriodoIDX;
 
             TreeNode ndoRetorno = null;
 
-            if (objCentroCostos.periodoid == this.iCurrentPeriodoID)
+            if (tLocacion.periodoid == this.iCurrentPeriodoID)
             {
                 if (ndoPadreX == null)
                 {
-                    TreeNode ndoCentroCosto = tvLocalizacion.Nodes.Add(objCentroCostos.cent_desc);
-                    ndoCentroCosto.ImageIndex = objCentroCostos.iIconoA;
-                    ndoCentroCosto.SelectedImageIndex = objCentroCostos.iIconoB;
-                    ndoCentroCosto.Tag = objCentroCostos;
+                    TreeNode ndoLocacion = tvLocalizacion.Nodes.Add(tLocacion.cent_desc);
+                    ndoLocacion.ImageIndex = tLocacion.iIconoA;
+                    ndoLocacion.SelectedImageIndex = tLocacion.iIconoB;
+                    ndoLocacion.Tag = tLocacion;
 
-                    ndoRetorno = ndoCentroCosto;
+                    ndoRetorno = ndoLocacion;
                 }
                 else
                 {
-                    TreeNode ndoCentroCosto = ndoPadreX.Nodes.Add(objCentroCostos.cent_desc);
-                    ndoCentroCosto.ImageIndex = objCentroCostos.iIconoA;
-                    ndoCentroCosto.SelectedImageIndex = objCentroCostos.iIconoB;
-                    ndoCentroCosto.Tag = objCentroCostos;
+                    TreeNode ndoLocacion = ndoPadreX.Nodes.Add(tLocacion.cent_desc);
+                    ndoLocacion.ImageIndex = tLocacion.iIconoA;
+                    ndoLocacion.SelectedImageIndex = tLocacion.iIconoB;
+                    ndoLocacion.Tag = tLocacion;
 
-                    ndoRetorno = ndoCentroCosto;
+                    ndoRetorno = ndoLocacion;
                 }
             }
 
@@ -314,7 +314,7 @@ FROM tbl_activofijo INNER JOIN
 
         public void fnLoadLocacion(string sNodoSeleccionadoPorCodigo)
         {
-            bool bNodoNuevoPorCodigo = (sNodoSeleccionadoPorCodigo.Length > 0);
+            bool bNodoSeleccionadoPorCodigo = (sNodoSeleccionadoPorCodigo.Length > 0);
             tvLocalizacion.Nodes.Clear();
 
             TreeNode ndoHijoX;
@@ -335,7 +335,7 @@ FROM tbl_activofijo INNER JOIN
                                         27, 28,
                                         int.Parse(drLocacion[5].ToString()));
 
-                    if (bNodoNuevoPorCodigo && (drLocacion[2].ToString().ToLower().Trim() == sNodoSeleccionadoPorCodigo.ToLower().Trim()))
+                    if (bNodoSeleccionadoPorCodigo && (drLocacion[2].ToString().ToLower().Trim() == sNodoSeleccionadoPorCodigo.ToLower().Trim()))
                     {
                         ndoSeleccionado = ndoHijoX;
                     }
@@ -349,8 +349,8 @@ FROM tbl_activofijo INNER JOIN
 
         private TreeNode fnSearchForNodeNameFatherLocacion(TreeNode NodoPadre, string sCodPadre)
         {
-            TLocacion nodoCentrox = (TLocacion)NodoPadre.Tag;
-            if (nodoCentrox.cent_codigo.Trim() == sCodPadre.Trim())
+            TLocacion tLocacion = (TLocacion)NodoPadre.Tag;
+            if (tLocacion.cent_codigo.Trim() == sCodPadre.Trim())
             {
                 return NodoPadre;
             }
@@ -359,9 +359,9 @@ FROM tbl_activofijo INNER JOIN
             {
                 for (int i = 0; i < NodoPadre.Nodes.Count; i++)
                 {
-                    nodoCentrox = (TLocacion)NodoPadre.Nodes[i].Tag;
+                    tLocacion = (TLocacion)NodoPadre.Nodes[i].Tag;
 
-                    if (nodoCentrox.cent_codigo.Trim() == sCodPadre.Trim())
+                    if (tLocacion.cent_codigo.Trim() == sCodPadre.Trim())
                     {
                         return NodoPadre.Nodes[i];
                     }
@@ -369,10 +369,10 @@ FROM tbl_activofijo INNER JOIN
                     if (NodoPadre.Nodes[i].Nodes.Count > 0)
                     {
                         TreeNode ndoHijo = fnSearchForNodeNameFatherLocacion(NodoPadre.Nodes[i], sCodPadre);
-                        nodoCentrox = (TLocacion)ndoHijo.Tag;
+                        tLocacion = (TLocacion)ndoHijo.Tag;
 
-                        if (nodoCentrox.iTipoNodo != TIPOCENTROCOSTO.RAIZ &&
-                            nodoCentrox.iTipoNodo != TIPOCENTROCOSTO.ELIMINADOS)
+                        if (tLocacion.iTipoNodo != TIPOCENTROCOSTO.RAIZ &&
+                            tLocacion.iTipoNodo != TIPOCENTROCOSTO.ELIMINADOS)
                         {
                             return ndoHijo;
                         }

@@ -840,15 +840,15 @@ namespace SistemaActivosFijos
                 if (ndoPadreX == null)
                 {
                     ndoResultado = tvCentroCosto.Nodes.Add(tCentroCosto.cent_desc);
-                    ndoResultado.ImageIndex = (int)tCentroCosto.iIconoA;
-                    ndoResultado.SelectedImageIndex = (int)tCentroCosto.iIconoB;
+                    ndoResultado.ImageIndex = tCentroCosto.iIconoA;
+                    ndoResultado.SelectedImageIndex = tCentroCosto.iIconoB;
                     ndoResultado.Tag = tCentroCosto;
                 }
                 else
                 {
                     ndoResultado = ndoPadreX.Nodes.Add(tCentroCosto.cent_desc);
-                    ndoResultado.ImageIndex = (int)tCentroCosto.iIconoA;
-                    ndoResultado.SelectedImageIndex = (int)tCentroCosto.iIconoB;
+                    ndoResultado.ImageIndex = tCentroCosto.iIconoA;
+                    ndoResultado.SelectedImageIndex = tCentroCosto.iIconoB;
                     ndoResultado.Tag = tCentroCosto;
                 }
             }
@@ -873,22 +873,22 @@ namespace SistemaActivosFijos
             {
                 if (NodoPadre.Nodes.Count > 0)
                 {
-                    int iCounteor;
+                    int iContador;
                     TreeNode ndoBusqueda;
 
-                    for (iCounteor = 0;  iCounteor < NodoPadre.Nodes.Count; iCounteor++)
+                    for (iContador = 0;  iContador < NodoPadre.Nodes.Count; iContador++)
                     {
-                        tCentroCosto = fnGetTCentroCostoFromNodo(NodoPadre.Nodes[iCounteor]);
+                        tCentroCosto = fnGetTCentroCostoFromNodo(NodoPadre.Nodes[iContador]);
 
                         if (tCentroCosto.cent_codigo.Trim() == sCodPadre.Trim())
                         {
-                            return NodoPadre.Nodes[iCounteor];
+                            return NodoPadre.Nodes[iContador];
                         }
                         else
                         {
-                            if (NodoPadre.Nodes[iCounteor].Nodes.Count > 0)
+                            if (NodoPadre.Nodes[iContador].Nodes.Count > 0)
                             {
-                                ndoBusqueda = fnSearchForNodeNameFatherCentroCostos(NodoPadre.Nodes[iCounteor], sCodPadre);
+                                ndoBusqueda = fnSearchForNodeNameFatherCentroCostos(NodoPadre.Nodes[iContador], sCodPadre);
 
                                 // A nested search that found nothing returns the root (RAIZ). That
                                 // result is discarded so the loop keeps searching the remaining
@@ -913,7 +913,7 @@ namespace SistemaActivosFijos
         public void fnLoadCentroCostos(string sNodoSeleccionadoPorCodigo)
         {
 
-            bool bNodoSeleccionadoPorNombre = (sNodoSeleccionadoPorCodigo.Length > 0 ? true : false);
+            bool bNodoSeleccionadoPorCodigo = sNodoSeleccionadoPorCodigo.Length > 0;
 
             // The tree is cleared before the root is added so the root is always Nodes[0]. The
             // parent search and the final Expand both rely on that index.
@@ -936,7 +936,7 @@ namespace SistemaActivosFijos
                         int.Parse(drDatos[0].ToString()), drDatos["cent_ano"].ToString(), drDatos[2].ToString(),
                         drDatos[3].ToString(), drDatos[4].ToString(), TIPOCENTROCOSTO.NODO, 5, 6,
                         int.Parse(drDatos[5].ToString()));
-                    if (bNodoSeleccionadoPorNombre)
+                    if (bNodoSeleccionadoPorCodigo)
                     {
                         // The requested code is compared ignoring case and surrounding spaces. If
                         // several rows match, the last one read is selected.
@@ -950,7 +950,7 @@ namespace SistemaActivosFijos
 
             // The deleted-items node is added after all cost centres, so it is always the last
             // top-level node and never Nodes[0].
-            TreeNode ndoPapelera = fnAddNodeCentroCostos(null, 0, "", "", "", "Elementos eliminados", TIPOCENTROCOSTO.ELIMINADOS, 9, 9,
+            fnAddNodeCentroCostos(null, 0, "", "", "", "Elementos eliminados", TIPOCENTROCOSTO.ELIMINADOS, 9, 9,
                 iCurrentPeriodoID);
             tvCentroCosto.Nodes[0].Expand();
             drDatos.Close();
@@ -985,7 +985,7 @@ namespace SistemaActivosFijos
 
         public void fnLoadVista()
         {
-            TreeNode ndoTemporal, ndoTemporal2, ndoTemporal3, ndoTemporal4, ndoTemporal5;
+            TreeNode ndoTemporal, ndoSituacion, ndoGarantia, ndoEmpleados, ndoFiltrar;
             TTrabajador tTrabajador = new TTrabajador(0);
             TVista tVista;
 
@@ -998,31 +998,31 @@ namespace SistemaActivosFijos
 
             tVista.iTipoVista = TIPOVISTA.GARANTIA_TITLE;
 
-            ndoTemporal3 = tvVista.Nodes.Add("Garantia");
-            ndoTemporal3.ImageIndex = 21;
-            ndoTemporal3.SelectedImageIndex = 22;
-            ndoTemporal3.Tag = tVista;
+            ndoGarantia = tvVista.Nodes.Add("Garantia");
+            ndoGarantia.ImageIndex = 21;
+            ndoGarantia.SelectedImageIndex = 22;
+            ndoGarantia.Tag = tVista;
 
             tVista.iTipoVista = TIPOVISTA.GARANTIA_ITEM_EXPIRADO;
-            ndoTemporal = ndoTemporal3.Nodes.Add("Garantia Expirado");
+            ndoTemporal = ndoGarantia.Nodes.Add("Garantia Expirado");
             ndoTemporal.ImageIndex = 21;
             ndoTemporal.SelectedImageIndex = 22;
             ndoTemporal.Tag = tVista;
 
             tVista.iTipoVista = TIPOVISTA.GARANTIA_ITEM_SINEXPIRAR;
-            ndoTemporal = ndoTemporal3.Nodes.Add("Garantia sin Expirar");
+            ndoTemporal = ndoGarantia.Nodes.Add("Garantia sin Expirar");
             ndoTemporal.ImageIndex = 21;
             ndoTemporal.SelectedImageIndex = 22;
             ndoTemporal.Tag = tVista;
 
             tVista.iTipoVista = TIPOVISTA.SITUACION_TITLE;
-            ndoTemporal2 = tvVista.Nodes.Add("Situacion de activos");
-            ndoTemporal2.ImageIndex = 16;
-            ndoTemporal2.SelectedImageIndex = 17;
-            ndoTemporal2.Tag = tVista;
+            ndoSituacion = tvVista.Nodes.Add("Situacion de activos");
+            ndoSituacion.ImageIndex = 16;
+            ndoSituacion.SelectedImageIndex = 17;
+            ndoSituacion.Tag = tVista;
 
             tVista.iTipoVista = TIPOVISTA.SITUACION_HABIDO;
-            ndoTemporal = ndoTemporal2.Nodes.Add("Habidos");
+            ndoTemporal = ndoSituacion.Nodes.Add("Habidos");
             ndoTemporal.ImageIndex = 16;
             ndoTemporal.SelectedImageIndex = 17;
             ndoTemporal.Tag = tVista;
@@ -1030,40 +1030,40 @@ namespace SistemaActivosFijos
             
 
             tVista.iTipoVista = TIPOVISTA.SITUACION_NOHABIDO;
-            ndoTemporal = ndoTemporal2.Nodes.Add("No Habidos");
+            ndoTemporal = ndoSituacion.Nodes.Add("No Habidos");
             ndoTemporal.ImageIndex = 23;
             ndoTemporal.SelectedImageIndex = 24;
             ndoTemporal.Tag = tVista;
 
             tVista.iTipoVista = TIPOVISTA.FILTRAR_TITLE;
-            ndoTemporal5 = tvVista.Nodes.Add("Filtrar Datos");
-            ndoTemporal5.ImageIndex = 25;
-            ndoTemporal5.SelectedImageIndex = 26;
-            ndoTemporal5.Tag = tVista;
+            ndoFiltrar = tvVista.Nodes.Add("Filtrar Datos");
+            ndoFiltrar.ImageIndex = 25;
+            ndoFiltrar.SelectedImageIndex = 26;
+            ndoFiltrar.Tag = tVista;
 
             tVista.iTipoVista = TIPOVISTA.FILTRAR_PROVEEDOR;
-            ndoTemporal = ndoTemporal5.Nodes.Add("Filtro proveedores");
+            ndoTemporal = ndoFiltrar.Nodes.Add("Filtro proveedores");
             ndoTemporal.ImageIndex = 10;
             ndoTemporal.SelectedImageIndex = 11;
             ndoTemporal.Tag = tVista;
 
             tVista.iTipoVista = TIPOVISTA.FILTRAR_PERSONALIZADO;
-            ndoTemporal = ndoTemporal5.Nodes.Add("Filtro personalizado especifico");
+            ndoTemporal = ndoFiltrar.Nodes.Add("Filtro personalizado especifico");
             ndoTemporal.ImageIndex = 25;
             ndoTemporal.SelectedImageIndex = 26;
             ndoTemporal.Tag = tVista;
 
             tVista.iTipoVista = TIPOVISTA.FILTRAR_PERSONALIZADO2;
-            ndoTemporal = ndoTemporal5.Nodes.Add("Filtro personalizado generico");
+            ndoTemporal = ndoFiltrar.Nodes.Add("Filtro personalizado generico");
             ndoTemporal.ImageIndex = 25;
             ndoTemporal.SelectedImageIndex = 26;
             ndoTemporal.Tag = tVista;
 
             tVista.iTipoVista = TIPOVISTA.EMPLEADO_TITLE;
-            ndoTemporal4 = tvVista.Nodes.Add("Personal Interno");
-            ndoTemporal4.ImageIndex = 14;
-            ndoTemporal4.SelectedImageIndex = 15;
-            ndoTemporal4.Tag = tVista;
+            ndoEmpleados = tvVista.Nodes.Add("Personal Interno");
+            ndoEmpleados.ImageIndex = 14;
+            ndoEmpleados.SelectedImageIndex = 15;
+            ndoEmpleados.Tag = tVista;
 
 
             System.Data.Common.DbDataReader drDatos = objNegocio.fnGetEmpleados();
@@ -1075,7 +1075,7 @@ namespace SistemaActivosFijos
                     tVista.iTipoVista = TIPOVISTA.EMPLEADO_DATA;
                     // The label is built as surname, semicolon, given names, using columns 2 and
                     // 1.
-                    ndoTemporal = ndoTemporal4.Nodes.Add(drDatos[2].ToString() + "; " + drDatos[1].ToString());
+                    ndoTemporal = ndoEmpleados.Nodes.Add(drDatos[2].ToString() + "; " + drDatos[1].ToString());
                     ndoTemporal.ImageIndex = 12;
                     ndoTemporal.SelectedImageIndex = 13;
 
@@ -1094,9 +1094,9 @@ namespace SistemaActivosFijos
 
             // Only the title groups are expanded. The staff group stays collapsed however many
             // employees are loaded.
-            ndoTemporal2.Expand();
-            ndoTemporal5.Expand();
-            ndoTemporal3.Expand();
+            ndoSituacion.Expand();
+            ndoFiltrar.Expand();
+            ndoGarantia.Expand();
 
         }
         
