@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace SistemaActivosFijos
 {
     /// <summary>
-    /// Nothing in the program says what a vocalista holds, so the window has nothing to save.
+    /// An MDI child with no fields; nothing is saved.
     /// </summary>
     public partial class TfrmNewVocalista : Form
     {
