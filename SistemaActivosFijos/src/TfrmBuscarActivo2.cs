@@ -21,7 +21,7 @@ namespace SistemaActivosFijos
 
         public int iCentroID;
         public int iCuentaID;
-        public int iRespnsableID;
+        public int iResponsableID;
         public int iProveedorID;
 
         public int iTipoUnidadID;
@@ -62,7 +62,7 @@ namespace SistemaActivosFijos
         /// Selects the first item in every list so SelectedIndex is never -1 when btnAceptar_Click
         /// reads it, even if a list was never opened.
         /// </summary>
-        private void TfrmInformePersonalizadoEnfocado_Load(object sender, EventArgs e)
+        private void TfrmBuscarActivo2_Load(object sender, EventArgs e)
         {
             this.cbTipoUnidad.SelectedIndex = 0;
             this.cbSituacion.SelectedIndex = 0;
@@ -172,7 +172,7 @@ namespace SistemaActivosFijos
             TfrmBuscarEmpleado dialogo = new TfrmBuscarEmpleado(this.frmPadre);
             if (dialogo.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                this.iRespnsableID = dialogo.iCodigoTrabajador;
+                this.iResponsableID = dialogo.iCodigoTrabajador;
                 this.txtResponsable.Text = dialogo.sApellidos + ", " + dialogo.sNombre;
             }
             dialogo.Dispose();
@@ -239,7 +239,7 @@ namespace SistemaActivosFijos
             if (this.txtCuenta.Text.Trim().Length > 0)
                 this.sWhereSQL = this.sWhereSQL + " AND (tbl_cuentas.cuen_codigo LIKE '" + EscaparSQL(this.sCuenta) + "%')";
             if (this.txtResponsable.Text.Trim().Length > 0)
-                this.sWhereSQL = this.sWhereSQL + " AND (tbl_activofijo.trabajadorid = " + this.iRespnsableID.ToString() + ")";
+                this.sWhereSQL = this.sWhereSQL + " AND (tbl_activofijo.trabajadorid = " + this.iResponsableID.ToString() + ")";
             if (this.txtProveedor.Text.Trim().Length > 0)
                 this.sWhereSQL = this.sWhereSQL + " AND (tbl_activofijo.proveedorid = " + this.iProveedorID.ToString() + ")";
             if (this.chkUnidadMedida.Checked)
@@ -365,7 +365,7 @@ namespace SistemaActivosFijos
                 this.txtProveedor.Clear();
         }
 
-        private void btnCerrarLeftToolbar_Click(object sender, EventArgs e)
+        private void btnCerrarAyuda_Click(object sender, EventArgs e)
         {
             this.pnHelp.Visible = false;
             // Narrows the form to fit the filter area once the help panel is hidden.
@@ -445,7 +445,7 @@ namespace SistemaActivosFijos
             this.label7 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.btnCerrarLeftToolbar = new System.Windows.Forms.PictureBox();
+            this.btnCerrarAyuda = new System.Windows.Forms.PictureBox();
             this.label5 = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.chkRango = new System.Windows.Forms.CheckBox();
@@ -457,7 +457,7 @@ namespace SistemaActivosFijos
             ((System.ComponentModel.ISupportInitialize)(this.seCodActivo)).BeginInit();
             this.pnHelp.SuspendLayout();
             this.panel2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.btnCerrarLeftToolbar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnCerrarAyuda)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -1029,7 +1029,7 @@ namespace SistemaActivosFijos
             // panel2
             // 
             this.panel2.BackColor = System.Drawing.Color.Gray;
-            this.panel2.Controls.Add(this.btnCerrarLeftToolbar);
+            this.panel2.Controls.Add(this.btnCerrarAyuda);
             this.panel2.Controls.Add(this.label5);
             this.panel2.Controls.Add(this.pictureBox1);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1039,19 +1039,19 @@ namespace SistemaActivosFijos
             this.panel2.Size = new System.Drawing.Size(171, 21);
             this.panel2.TabIndex = 0;
             // 
-            // btnCerrarLeftToolbar
+            // btnCerrarAyuda
             // 
-            this.btnCerrarLeftToolbar.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))));
-            this.btnCerrarLeftToolbar.BackColor = System.Drawing.Color.Transparent;
-            this.btnCerrarLeftToolbar.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnCerrarLeftToolbar.Image = global::SistemaActivosFijos.Properties.Resources.bmp_cerrar;
-            this.btnCerrarLeftToolbar.Location = new System.Drawing.Point(156, 6);
-            this.btnCerrarLeftToolbar.Name = "btnCerrarLeftToolbar";
-            this.btnCerrarLeftToolbar.Size = new System.Drawing.Size(10, 9);
-            this.btnCerrarLeftToolbar.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.btnCerrarLeftToolbar.TabIndex = 80;
-            this.btnCerrarLeftToolbar.TabStop = false;
-            this.btnCerrarLeftToolbar.Click += new System.EventHandler(this.btnCerrarLeftToolbar_Click);
+            this.btnCerrarAyuda.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))));
+            this.btnCerrarAyuda.BackColor = System.Drawing.Color.Transparent;
+            this.btnCerrarAyuda.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnCerrarAyuda.Image = global::SistemaActivosFijos.Properties.Resources.bmp_cerrar;
+            this.btnCerrarAyuda.Location = new System.Drawing.Point(156, 6);
+            this.btnCerrarAyuda.Name = "btnCerrarAyuda";
+            this.btnCerrarAyuda.Size = new System.Drawing.Size(10, 9);
+            this.btnCerrarAyuda.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.btnCerrarAyuda.TabIndex = 80;
+            this.btnCerrarAyuda.TabStop = false;
+            this.btnCerrarAyuda.Click += new System.EventHandler(this.btnCerrarAyuda_Click);
             // 
             // label5
             // 
@@ -1165,7 +1165,7 @@ namespace SistemaActivosFijos
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Constructor de Informe Personalizado - Enfocado";
-            this.Load += new System.EventHandler(this.TfrmInformePersonalizadoEnfocado_Load);
+            this.Load += new System.EventHandler(this.TfrmBuscarActivo2_Load);
             this.mnuPopup.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.seAnoCompra)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.seCodActivo)).EndInit();
@@ -1173,7 +1173,7 @@ namespace SistemaActivosFijos
             this.pnHelp.PerformLayout();
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.btnCerrarLeftToolbar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnCerrarAyuda)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -1224,7 +1224,7 @@ namespace SistemaActivosFijos
         private Label label8;
         private Label label7;
         private Label label6;
-        private PictureBox btnCerrarLeftToolbar;
+        private PictureBox btnCerrarAyuda;
         private CheckBox chkRango;
         private DateTimePicker dtRangoInicio;
         private Label label9;

@@ -6,7 +6,7 @@ using CoreFunctions.Validation;
 namespace SistemaActivosFijos
 {
 	/// <summary>
-	/// Descripción breve de TfrmChangeCategoria.
+	/// Descripción breve de TfrmBuscarCategoria.
 	/// </summary>
 	public class TfrmBuscarCategoria : System.Windows.Forms.Form
 	{
@@ -35,7 +35,7 @@ namespace SistemaActivosFijos
             frmPadre = frmPadreX;          
 		}
 
-        private void TfrmChangeCategoria_Load(object sender, EventArgs e)
+        private void TfrmBuscarCategoria_Load(object sender, EventArgs e)
         {
             fnLoadCategorias();        
         }
@@ -184,7 +184,7 @@ namespace SistemaActivosFijos
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Buscar Categoria";
-            this.Load += new System.EventHandler(this.TfrmChangeCategoria_Load);
+            this.Load += new System.EventHandler(this.TfrmBuscarCategoria_Load);
             this.ResumeLayout(false);
 
 		}

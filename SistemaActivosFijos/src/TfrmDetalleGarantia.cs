@@ -36,7 +36,7 @@ namespace SistemaActivosFijos
         /// The label text and the data query both follow the warranty type fixed at construction.
         /// The grid settings are applied after the first load.
         /// </summary>
-        private void TfrmGarantia_Load(object sender, System.EventArgs e)
+        private void TfrmDetalleGarantia_Load(object sender, System.EventArgs e)
         {
             if (this.iTipoGarantia == TIPOGARANTIA.GARANTIA_ITEM_EXPIRADO)
             {
@@ -78,21 +78,21 @@ namespace SistemaActivosFijos
             if (this.lvDetalle.RowCount > 0)
                 iRowIndex = this.lvDetalle.CurrentCell.RowIndex;
 
-            System.Data.Common.DbDataReader dt = frmPadre.objNegocio.fnGetActivoPorGarantiaSinExpirar (frmPadre.iCurrentPeriodoID);
+            System.Data.Common.DbDataReader drDatos = frmPadre.objNegocio.fnGetActivoPorGarantiaSinExpirar (frmPadre.iCurrentPeriodoID);
 
-            DataTable dtCuentas = new DataTable ();
+            DataTable dtDatos = new DataTable ();
             try
             {
-                dtCuentas.Load (dt);
+                dtDatos.Load (drDatos);
 
-                this.lblNroElementos.Text = dtCuentas.Rows.Count.ToString();
-                this.lvDetalle.DataSource = dtCuentas;
+                this.lblNroElementos.Text = dtDatos.Rows.Count.ToString();
+                this.lvDetalle.DataSource = dtDatos;
             }
             finally
             {
                 // The reader is closed also when Load or the binding throws, so the shared
                 // connection is free for the next command.
-                dt.Close();
+                drDatos.Close();
             }
 
             // Restores the row that was current before the reload, but only if that index still
@@ -109,19 +109,19 @@ namespace SistemaActivosFijos
             if (this.lvDetalle.RowCount > 0)
                 iRowIndex = this.lvDetalle.CurrentCell.RowIndex;
 
-            System.Data.Common.DbDataReader dt = frmPadre.objNegocio.fnGetActivoPorGarantiaExpirado (frmPadre.iCurrentPeriodoID);
+            System.Data.Common.DbDataReader drDatos = frmPadre.objNegocio.fnGetActivoPorGarantiaExpirado (frmPadre.iCurrentPeriodoID);
 
-            DataTable dtCuentas = new DataTable ();
+            DataTable dtDatos = new DataTable ();
             try
             {
-                dtCuentas.Load (dt);
+                dtDatos.Load (drDatos);
 
-                this.lblNroElementos.Text = dtCuentas.Rows.Count.ToString();
-                this.lvDetalle.DataSource = dtCuentas;
+                this.lblNroElementos.Text = dtDatos.Rows.Count.ToString();
+                this.lvDetalle.DataSource = dtDatos;
             }
             finally
             {
-                dt.Close();
+                drDatos.Close();
             }
 
             // The index is kept only if it is still in range after the reload, the same as in the
@@ -456,7 +456,7 @@ namespace SistemaActivosFijos
             this.Controls.Add (this.lvDetalle);
             this.Name = "TfrmDetalleGarantia";
             this.Text = "Detalle de Garantia";
-            this.Load += new System.EventHandler (this.TfrmGarantia_Load);
+            this.Load += new System.EventHandler (this.TfrmDetalleGarantia_Load);
             this.Enter += new System.EventHandler (this.TfrmDetalleGarantia_Enter);
             this.panel1.ResumeLayout (false);
             this.panel1.PerformLayout ();

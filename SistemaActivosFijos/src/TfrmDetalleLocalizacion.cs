@@ -68,15 +68,15 @@ namespace SistemaActivosFijos
 
 		void mnuEditar_Click(object sender, EventArgs e)
 		{
-			int iDataX=0;
+			int iActivoID=0;
 			try
 			{
 				// The count is raised first because it is both the form's Tag and the slot in
 				// mnuMatriz, which ties the window to its menu item.
 				frmPadre.iMenuVentanaCount++;
 				
-				iDataX = Convert.ToInt32( lvDetalle.CurrentRow.Cells[0].Value.ToString());
-				TfrmNewActivo frmNuevoActivo = new TfrmNewActivo(iDataX, false, "", "", 0, 0);
+				iActivoID = Convert.ToInt32( lvDetalle.CurrentRow.Cells[0].Value.ToString());
+				TfrmNewActivo frmNuevoActivo = new TfrmNewActivo(iActivoID, false, "", "", 0, 0);
 				frmNuevoActivo.FormClosed += new FormClosedEventHandler(frmPadre.fnGeneral_OnFormClosed);
 				frmNuevoActivo.Tag = frmPadre.iMenuVentanaCount;
                 frmNuevoActivo.MdiParent = frmPadre;
@@ -93,29 +93,29 @@ namespace SistemaActivosFijos
 			}
 			catch(Exception err)
 			{
-				MessageBox.Show("Error al convertir ID "+iDataX+" del activo fijo, informe a su administrador.\nERROR: "+err.Message);
+				MessageBox.Show("Error al convertir ID "+iActivoID+" del activo fijo, informe a su administrador.\nERROR: "+err.Message);
 			}
 		}
 
 		void mnuEliminar_Click(object sender, EventArgs e)
 		{
-			int iDataX=0;
+			int iActivoID=0;
 			try
 			{
-				iDataX = Convert.ToInt32( lvDetalle.CurrentRow.Cells[0].Value.ToString());
+				iActivoID = Convert.ToInt32( lvDetalle.CurrentRow.Cells[0].Value.ToString());
 				// The list is reloaded even when the user answers No.
-				if (iDataX>0)
+				if (iActivoID>0)
 				{
 	        		if (MessageBox.Show(this, "¿Desea eliminar el activo?", "Eliminar", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 					{
-						frmPadre.objNegocio.fnDeleteActivoFijo(iDataX);
+						frmPadre.objNegocio.fnDeleteActivoFijo(iActivoID);
 					}
 					fnLoadDetalle();
 				}
 			}
 			catch(Exception err)
 			{
-				MessageBox.Show("Error al convertir ID "+iDataX+" del activo fijo, informe a su administrador.\nError : "+err.Message);
+				MessageBox.Show("Error al convertir ID "+iActivoID+" del activo fijo, informe a su administrador.\nError : "+err.Message);
 			}
 		}
 

@@ -190,7 +190,7 @@ namespace SistemaActivosFijos
             this.mnuEditarActivo.Name = "mnuEditarActivo";
             this.mnuEditarActivo.Size = new System.Drawing.Size(207, 22);
             this.mnuEditarActivo.Text = "Editar";
-            this.mnuEditarActivo.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.mnuEditarActivo.Click += new System.EventHandler(this.mnuEditarActivo_Click);
             // 
             // toolStripMenuItem1
             // 

@@ -269,7 +269,7 @@ namespace SistemaActivosFijos
             }
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void mnuEditarActivo_Click(object sender, EventArgs e)
         {
             int iActivoFijo = 0;
             try
