@@ -30,11 +30,11 @@ namespace SistemaActivosFijos
 
         public void fnLoadCategorias()
         {
-            TCategoria iCategoria;
+            TCategoria tCategoria;
             DbDataReader dbResult = this.formularioPadre.objNegocio.fnGetCategorias(formularioPadre.iCurrentPeriodoID);
             // iCount starts at -1 so that the first row read becomes index 0, matching the
             // position Items.Add gives it in the combo.
-            int iSelectIndes = 0, iCount = -1;
+            int iSelectIndex = 0, iCount = -1;
 
             cbCategoria.Items.Clear();
 
@@ -44,29 +44,29 @@ namespace SistemaActivosFijos
                 {
                     // Parsing through ToString means a NULL id column yields an empty string and
                     // Int32.Parse throws. Rows must therefore carry integer ids.
-                    iCategoria.categoriaid = Int32.Parse(dbResult[0].ToString());
-                    iCategoria.nombre = dbResult[1].ToString();
-                    iCategoria.descripcion = dbResult[2].ToString();
-                    iCategoria.periodoid = Int32.Parse(dbResult[3].ToString());
+                    tCategoria.categoriaid = Int32.Parse(dbResult[0].ToString());
+                    tCategoria.nombre = dbResult[1].ToString();
+                    tCategoria.descripcion = dbResult[2].ToString();
+                    tCategoria.periodoid = Int32.Parse(dbResult[3].ToString());
                     iCount++;
-                    cbCategoria.Items.Add(iCategoria.nombre);
+                    cbCategoria.Items.Add(tCategoria.nombre);
                     // When editing, this remembers the combo position of the stored category. If
                     // no row matches, the selection falls back to index 0.
-                    if (bBuscarCategoria == true && iCategoriaID == iCategoria.categoriaid)
+                    if (bBuscarCategoria == true && iCategoriaID == tCategoria.categoriaid)
                     {
-                        iSelectIndes = iCount;
+                        iSelectIndex = iCount;
                     }
                     // iCategoriasCount is never reset here, so a second call keeps appending to
                     // Categorias after the entries already stored by earlier calls.
                     iCategoriasCount++;
-                    Categorias[iCategoriasCount] = iCategoria;
+                    Categorias[iCategoriasCount] = tCategoria;
                 }
             }
             // SelectedIndex is set only when the combo has items, because setting 0 on an empty
             // combo throws.
             if (cbCategoria.Items.Count > 0)
             {
-                cbCategoria.SelectedIndex = iSelectIndes;
+                cbCategoria.SelectedIndex = iSelectIndex;
             }
 
             // The reader is closed only on this path. An exception from Int32.Parse above leaves
@@ -79,7 +79,7 @@ namespace SistemaActivosFijos
             DbDataReader dbResult = this.formularioPadre.objNegocio.fnGetEmpleados();
 
             TTrabajador empleado;
-            int iSelectIndes = 0;
+            int iSelectIndex = 0;
 
             cbEmpleado.Items.Clear();
 
@@ -106,7 +106,7 @@ namespace SistemaActivosFijos
                         // combo index only if TrabajadoresCount started at -1. For example, if it
                         // started at 0, the first employee goes into slot 1, while its combo index
                         // is 0.
-                        iSelectIndes = TrabajadoresCount;
+                        iSelectIndex = TrabajadoresCount;
                     }
                 }
             }
@@ -115,7 +115,7 @@ namespace SistemaActivosFijos
             // instead of throwing.
             if (cbEmpleado.Items.Count > 0)
             {
-                cbEmpleado.SelectedIndex = iSelectIndes;
+                cbEmpleado.SelectedIndex = iSelectIndex;
             }
 
             dbResult.Close();
@@ -128,40 +128,40 @@ namespace SistemaActivosFijos
         /// </summary>
         private TreeNode fnAddNodeCentroCostos(TreeNode ndoPadreX, int centrocostoidX, string cent_anoX, string cent_codigoX,
                                                string cent_codpadreX, string cent_descX, TIPOCENTROCOSTO iTipoNodoX,
-                                               Byte iIconoAX, Byte iIconoBX, int PeriododIDX)
+                                               Byte iIconoAX, Byte iIconoBX, int PeriodoIDX)
         {
-            TCentroCosto lParentNode;
+            TCentroCosto tCentroCosto;
 
-            lParentNode.centrocostoid = centrocostoidX;
-            lParentNode.cent_ano = cent_anoX.Trim();
-            lParentNode.cent_codigo = cent_codigoX;
-            lParentNode.cent_codpadre = cent_codpadreX;
-            lParentNode.cent_desc = cent_descX;
-            lParentNode.iTipoNodo = iTipoNodoX;
-            lParentNode.iIconoA = iIconoAX;
-            lParentNode.iIconoB = iIconoBX;
-            lParentNode.bMostrado = false;
-            lParentNode.periodoid = PeriododIDX;
+            tCentroCosto.centrocostoid = centrocostoidX;
+            tCentroCosto.cent_ano = cent_anoX.Trim();
+            tCentroCosto.cent_codigo = cent_codigoX;
+            tCentroCosto.cent_codpadre = cent_codpadreX;
+            tCentroCosto.cent_desc = cent_descX;
+            tCentroCosto.iTipoNodo = iTipoNodoX;
+            tCentroCosto.iIconoA = iIconoAX;
+            tCentroCosto.iIconoB = iIconoBX;
+            tCentroCosto.bMostrado = false;
+            tCentroCosto.periodoid = PeriodoIDX;
 
             TreeNode newNode = null;
 
             // When this returns null, the caller gets no node. A selection later pointing at it
             // selects nothing.
-            if (lParentNode.periodoid == formularioPadre.iCurrentPeriodoID)
+            if (tCentroCosto.periodoid == formularioPadre.iCurrentPeriodoID)
             {
                 if (ndoPadreX == null)
                 {
-                    newNode = tvCentroCosto.Nodes.Add(lParentNode.cent_desc);
-                    newNode.ImageIndex = lParentNode.iIconoA;
-                    newNode.SelectedImageIndex = lParentNode.iIconoB;
-                    newNode.Tag = lParentNode;
+                    newNode = tvCentroCosto.Nodes.Add(tCentroCosto.cent_desc);
+                    newNode.ImageIndex = tCentroCosto.iIconoA;
+                    newNode.SelectedImageIndex = tCentroCosto.iIconoB;
+                    newNode.Tag = tCentroCosto;
                 }
                 else
                 {
-                    newNode = ndoPadreX.Nodes.Add(lParentNode.cent_desc);
-                    newNode.ImageIndex = lParentNode.iIconoA;
-                    newNode.SelectedImageIndex = lParentNode.iIconoB;
-                    newNode.Tag = lParentNode;
+                    newNode = ndoPadreX.Nodes.Add(tCentroCosto.cent_desc);
+                    newNode.ImageIndex = tCentroCosto.iIconoA;
+                    newNode.SelectedImageIndex = tCentroCosto.iIconoB;
+                    newNode.Tag = tCentroCosto;
                 }
             }
             return newNode;
@@ -173,38 +173,38 @@ namespace SistemaActivosFijos
         /// </summary>
         private TreeNode fnAddNodeLocacion(TreeNode ndoPadreX, int locacionidX, string cent_anoX, string cent_codigoX,
                                                string cent_codpadreX, string cent_descX, TIPOCENTROCOSTO iTipoNodoX,
-                                               Byte iIconoAX, Byte iIconoBX, int PeriododIDX)
+                                               Byte iIconoAX, Byte iIconoBX, int PeriodoIDX)
         {
-            TLocacion lParentNode;
+            TLocacion tLocacion;
 
-            lParentNode.locacionid = locacionidX;
-            lParentNode.cent_ano = cent_anoX.Trim();
-            lParentNode.cent_codigo = cent_codigoX;
-            lParentNode.cent_codpadre = cent_codpadreX;
-            lParentNode.cent_desc = cent_descX;
-            lParentNode.iTipoNodo = iTipoNodoX;
-            lParentNode.iIconoA = iIconoAX;
-            lParentNode.iIconoB = iIconoBX;
-            lParentNode.bMostrado = false;
-            lParentNode.periodoid = PeriododIDX;
+            tLocacion.locacionid = locacionidX;
+            tLocacion.cent_ano = cent_anoX.Trim();
+            tLocacion.cent_codigo = cent_codigoX;
+            tLocacion.cent_codpadre = cent_codpadreX;
+            tLocacion.cent_desc = cent_descX;
+            tLocacion.iTipoNodo = iTipoNodoX;
+            tLocacion.iIconoA = iIconoAX;
+            tLocacion.iIconoB = iIconoBX;
+            tLocacion.bMostrado = false;
+            tLocacion.periodoid = PeriodoIDX;
 
             TreeNode newNode = null;
 
-            if (lParentNode.periodoid == formularioPadre.iCurrentPeriodoID)
+            if (tLocacion.periodoid == formularioPadre.iCurrentPeriodoID)
             {
                 if (ndoPadreX == null)
                 {
-                    newNode = tvLocacion.Nodes.Add(lParentNode.cent_desc);
-                    newNode.ImageIndex = lParentNode.iIconoA;
-                    newNode.SelectedImageIndex = lParentNode.iIconoB;
-                    newNode.Tag = lParentNode;
+                    newNode = tvLocacion.Nodes.Add(tLocacion.cent_desc);
+                    newNode.ImageIndex = tLocacion.iIconoA;
+                    newNode.SelectedImageIndex = tLocacion.iIconoB;
+                    newNode.Tag = tLocacion;
                 }
                 else
                 {
-                    newNode = ndoPadreX.Nodes.Add(lParentNode.cent_desc);
-                    newNode.ImageIndex = lParentNode.iIconoA;
-                    newNode.SelectedImageIndex = lParentNode.iIconoB;
-                    newNode.Tag = lParentNode;
+                    newNode = ndoPadreX.Nodes.Add(tLocacion.cent_desc);
+                    newNode.ImageIndex = tLocacion.iIconoA;
+                    newNode.SelectedImageIndex = tLocacion.iIconoB;
+                    newNode.Tag = tLocacion;
                 }
             }
             return newNode;
@@ -427,7 +427,7 @@ namespace SistemaActivosFijos
         /// <summary>
         /// Enter moves on to the unit-type combo. Every other key goes through the numeric filter.
         /// </summary>
-        private void textBox5_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtCantidadActivo_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
@@ -437,10 +437,10 @@ namespace SistemaActivosFijos
         }
 
         /// <summary>
-        /// The right-click handler of the cost-centre tree (the designer wires it there; the location
-        /// tree has none) selects the node under the pointer and opens the cost-centre menu on it.
+        /// The right-click handler of the cost-centre tree selects the node under the pointer and
+        /// opens the cost-centre menu on it.
         /// </summary>
-        private void tvLocacion_MouseUp(object sender, MouseEventArgs e)
+        private void tvCentroCosto_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
@@ -458,7 +458,7 @@ namespace SistemaActivosFijos
             this.fnLoadLocacion(sSelecionarLocacionPorCodigo);
         }
 
-        private void TfrmIngresoActivo_Shown(object sender, EventArgs e)
+        private void TfrmNewActivo_Shown(object sender, EventArgs e)
         {
             this.txtDescripcion.Focus();
             // The timer starts only once the form is shown, so its updates run after the initial
@@ -486,7 +486,7 @@ namespace SistemaActivosFijos
             }
         }
 
-        private void tvLocacion_KeyPress(object sender, KeyPressEventArgs e)
+        private void tvCentroCosto_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
@@ -831,7 +831,7 @@ namespace SistemaActivosFijos
                     txtCompraSerieDoc.Text = dbResult[48].ToString();
                     txtCompraNroDoc.Text = dbResult["vcdoccompranro"].ToString();
 
-                    dtAlmaFecIngresoX.Value = Convert.ToDateTime(dbResult["fingresoalmacen"].ToString());
+                    dtAlmacenFechaIngreso.Value = Convert.ToDateTime(dbResult["fingresoalmacen"].ToString());
                     txtAlmacenNroIngreso.Text = dbResult["nroingresoalmacen"].ToString();
                     dtAlmacenFechaSalida.Value = Convert.ToDateTime(dbResult["fsalidaalmacen"]);
                     txtAlmacenNroSalida.Text = dbResult["nrosalidaalmacen"].ToString();
@@ -899,13 +899,13 @@ namespace SistemaActivosFijos
         private void btnActivoCompuesto_Click(object sender, EventArgs e)
         {
             // The current asset id is passed to the dialog when choosing a parent asset.
-            TfrmValidaActivoID frmVaidaActivoID = new TfrmValidaActivoID(this.formularioPadre, iActivoID);
-            if (frmVaidaActivoID.ShowDialog() == DialogResult.OK)
+            TfrmValidaActivoID frmValidaActivoID = new TfrmValidaActivoID(this.formularioPadre, iActivoID);
+            if (frmValidaActivoID.ShowDialog() == DialogResult.OK)
             {
-                iActivoPadreID = frmVaidaActivoID.iCodigoDeActivo;
+                iActivoPadreID = frmValidaActivoID.iCodigoDeActivo;
                 txtActivoPadre.Text = iActivoPadreID.ToString();
             }
-            frmVaidaActivoID.Dispose();
+            frmValidaActivoID.Dispose();
         }
 
         /// <summary>

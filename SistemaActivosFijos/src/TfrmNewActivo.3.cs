@@ -68,7 +68,7 @@ namespace SistemaActivosFijos
 
 		/// <summary>
 		/// Shows the asset's label as it would print: a CODE 128 barcode with the label's text under
-		/// it (no printer is set up to preview on). An empty label has no barcode, so nothing is shown.
+		/// it. An empty label has no barcode, so nothing is shown.
 		/// </summary>
 		public void fnPrintCodeBar()
 		{
@@ -102,7 +102,7 @@ namespace SistemaActivosFijos
 		}
 
 		#region Bloqueos
-		private void tvLocacion_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
+		private void tvCentroCosto_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
 			// With no selected node the button keeps its current state.
 			if (tvCentroCosto.SelectedNode != null)
@@ -177,7 +177,7 @@ namespace SistemaActivosFijos
 			{
 				double dValorCompra;
 				double PorcentajeDepresiacionDiario;
-				double dDepresiacionDiario;
+				double dDepresiacionAlDia;
 				double dCosto;
 				
 				double dValorRecuperacion = 0;
@@ -188,14 +188,14 @@ namespace SistemaActivosFijos
 				{
 					// Index 0 is taken as local currency; any other currency is multiplied by the
 					// typed exchange rate.
-					if (cbTipoMoneda.SelectedIndex >0)
+					if (cbTipoMoneda.SelectedIndex > (int)MONEDA.SOLES)
 					{
 						dValorCompra = Convert.ToDouble(txtCostoActivo.Text) * Convert.ToDouble(txtTipoCambio.Text);
 					} else {
 						dValorCompra = Convert.ToDouble(txtCostoActivo.Text);
 					}
 
-					if (cbMonedaValorRecuperacion.SelectedIndex >0)
+					if (cbMonedaValorRecuperacion.SelectedIndex > (int)MONEDA.SOLES)
 					{
 						dValorRecuperacion = Convert.ToDouble(txtValorRecuperacion.Text) * Convert.ToDouble(txtCambioRecuperacion.Text);
 					} else {
@@ -205,9 +205,9 @@ namespace SistemaActivosFijos
 					PorcentajeDepresiacionDiario = dPorcentajeDepresiacion / CONST_DIAS_ANO;
 					// Accumulated depreciation to date: cost 1000 at 10% over one full year of
 					// CONST_DIAS_ANO days gives 100.
-					dDepresiacionDiario = dValorCompra * (iDiasTranscurridos * PorcentajeDepresiacionDiario / 100);
+					dDepresiacionAlDia = dValorCompra * (iDiasTranscurridos * PorcentajeDepresiacionDiario / 100);
 
-					dCosto = dValorCompra - dDepresiacionDiario;
+					dCosto = dValorCompra - dDepresiacionAlDia;
 										
 					// Only a negative book value is replaced by the recovery value; any value at
 					// or above zero is shown as computed.
@@ -220,7 +220,7 @@ namespace SistemaActivosFijos
 
 					// sMeses is indexed by Month, which runs 1 to 12, so it needs an entry at
 					// index 12.
-					sDepresicacionData  = "Nro dias transcurridos : " + iDiasTranscurridos  + 
+					sDepresiacionData  = "Nro dias transcurridos : " + iDiasTranscurridos  + 
 						"\nFecha inicio : " + dtFechaUso.Value.Day.ToString() + " de " + sMeses [ dtFechaUso.Value.Month ] + " del " + dtFechaUso.Value.Year + 
 						"\nFecha final : " +  dtFechaFin.Day.ToString() + " de " +  sMeses [dtFechaFin.Month] +  " del " + dtFechaFin.Year + 
 						"\nDepreciacion anual : " + dPorcentajeDepresiacion.ToString() + "%" + 
@@ -228,15 +228,15 @@ namespace SistemaActivosFijos
 						"\nVida util activo : " + iVidaUtil.ToString() + " dias" +
 						"\nPorcentaje Depre. diario : " + System.Math.Round(PorcentajeDepresiacionDiario,4).ToString() + "%" + 
 						"\nDepreciacion diario : S/. " + System.Math.Round(dValorCompra * (PorcentajeDepresiacionDiario/100),8 ).ToString() +
-						"\nDepreciacion al dia : S/. " + System.Math.Round(dDepresiacionDiario,4).ToString() + 
+						"\nDepreciacion al dia : S/. " + System.Math.Round(dDepresiacionAlDia,4).ToString() + 
 						"\nValor de recuperacion : S/." + dValorRecuperacion.ToString() 
 						;
 
-					ttDepresiacion.SetToolTip(this. lblDepresiacion,sDepresicacionData);
+					ttDepresiacion.SetToolTip(this. lblDepresiacion,sDepresiacionData);
 					txtNeto.Text = txtValorLibro.Text = "S/." + System.Convert.ToString(System.Math.Round(dCosto, 4));
 					txtValorCompra.Text = this.txtCostoActivo.Text;
 					
-					txtDepresiacion.Text = System.Math.Round(dDepresiacionDiario,4).ToString();
+					txtDepresiacion.Text = System.Math.Round(dDepresiacionAlDia,4).ToString();
 
 					txtFechaInicioDepresiacion.Text = dtFechaUso.Value.ToShortDateString();
 					txtFechaFinalDepresiacion.Text = dtFechaUso.Value.AddDays(iVidaUtil).ToShortDateString();
@@ -278,7 +278,7 @@ namespace SistemaActivosFijos
 		{
 			try
 			{
-				if (cbTipoMoneda.SelectedIndex >0)
+				if (cbTipoMoneda.SelectedIndex > (int)MONEDA.SOLES)
 				{
 					lblCostoSoles.Text = "S/. " + System.Math.Round((Convert.ToDouble(this.txtCostoActivo.Text) *  Convert.ToDouble(this.txtTipoCambio.Text)),4).ToString();
 				} else {
@@ -326,7 +326,7 @@ namespace SistemaActivosFijos
 
 		private void lblDepresiacion_Click(object sender, System.EventArgs e)
 		{
-			MessageBox.Show(this, this.sDepresicacionData , "Depresiacion", MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
+			MessageBox.Show(this, this.sDepresiacionData , "Depresiacion", MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
 		}
 
 	

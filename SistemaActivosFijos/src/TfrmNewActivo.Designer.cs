@@ -122,7 +122,7 @@ namespace SistemaActivosFijos
 			this.groupBox4 = new System.Windows.Forms.GroupBox();
 			this.btnBuscaAlmacenero = new System.Windows.Forms.Button();
 			this.dtAlmacenFechaSalida = new System.Windows.Forms.DateTimePicker();
-			this.dtAlmaFecIngresoX = new System.Windows.Forms.DateTimePicker();
+			this.dtAlmacenFechaIngreso = new System.Windows.Forms.DateTimePicker();
 			this.txtAlmacenNroSalida = new System.Windows.Forms.TextBox();
 			this.label40 = new System.Windows.Forms.Label();
 			this.txtAlmacenNroIngreso = new System.Windows.Forms.TextBox();
@@ -399,9 +399,9 @@ namespace SistemaActivosFijos
 			this.tvCentroCosto.SelectedImageIndex = 0;
 			this.tvCentroCosto.Size = new System.Drawing.Size(362, 309);
 			this.tvCentroCosto.TabIndex = 3;
-			this.tvCentroCosto.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tvLocacion_MouseUp);
-			this.tvCentroCosto.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvLocacion_AfterSelect);
-			this.tvCentroCosto.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tvLocacion_KeyPress);
+			this.tvCentroCosto.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tvCentroCosto_MouseUp);
+			this.tvCentroCosto.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvCentroCosto_AfterSelect);
+			this.tvCentroCosto.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tvCentroCosto_KeyPress);
 			// 
 			// ilImagenes16x16
 			// 
@@ -835,7 +835,7 @@ namespace SistemaActivosFijos
 			this.txtCantidadActivo.TabIndex = 15;
 			this.txtCantidadActivo.Text = "1.00";
 			this.txtCantidadActivo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txtCantidadActivo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox5_KeyPress);
+			this.txtCantidadActivo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCantidadActivo_KeyPress);
 			// 
 			// label8
 			// 
@@ -1450,7 +1450,7 @@ namespace SistemaActivosFijos
 			// 
 			this.groupBox4.Controls.Add(this.btnBuscaAlmacenero);
 			this.groupBox4.Controls.Add(this.dtAlmacenFechaSalida);
-			this.groupBox4.Controls.Add(this.dtAlmaFecIngresoX);
+			this.groupBox4.Controls.Add(this.dtAlmacenFechaIngreso);
 			this.groupBox4.Controls.Add(this.txtAlmacenNroSalida);
 			this.groupBox4.Controls.Add(this.label40);
 			this.groupBox4.Controls.Add(this.txtAlmacenNroIngreso);
@@ -1485,13 +1485,13 @@ namespace SistemaActivosFijos
 			this.dtAlmacenFechaSalida.Size = new System.Drawing.Size(116, 20);
 			this.dtAlmacenFechaSalida.TabIndex = 46;
 			// 
-			// dtAlmaFecIngresoX
+			// dtAlmacenFechaIngreso
 			// 
-			this.dtAlmaFecIngresoX.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-			this.dtAlmaFecIngresoX.Location = new System.Drawing.Point(62, 20);
-			this.dtAlmaFecIngresoX.Name = "dtAlmaFecIngresoX";
-			this.dtAlmaFecIngresoX.Size = new System.Drawing.Size(116, 20);
-			this.dtAlmaFecIngresoX.TabIndex = 4;
+			this.dtAlmacenFechaIngreso.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+			this.dtAlmacenFechaIngreso.Location = new System.Drawing.Point(62, 20);
+			this.dtAlmacenFechaIngreso.Name = "dtAlmacenFechaIngreso";
+			this.dtAlmacenFechaIngreso.Size = new System.Drawing.Size(116, 20);
+			this.dtAlmacenFechaIngreso.TabIndex = 4;
 			// 
 			// txtAlmacenNroSalida
 			// 
@@ -2758,10 +2758,10 @@ namespace SistemaActivosFijos
 			this.Name = "TfrmNewActivo";
 			this.ShowInTaskbar = false;
 			this.Text = "Ingreso de activo(s)";
-			this.Load += new System.EventHandler(this.TfrmIngresoActivo_Load);
-			this.Shown += new System.EventHandler(this.TfrmIngresoActivo_Shown);
+			this.Load += new System.EventHandler(this.TfrmNewActivo_Load);
+			this.Shown += new System.EventHandler(this.TfrmNewActivo_Shown);
 			this.Enter += new System.EventHandler(this.TfrmNewActivo_Enter);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TfrmIngresoActivo_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TfrmNewActivo_FormClosing);
 			this.tabControl1.ResumeLayout(false);
 			this.tabGeneral.ResumeLayout(false);
 			this.tabGeneral.PerformLayout();

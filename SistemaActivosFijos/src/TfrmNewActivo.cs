@@ -151,7 +151,7 @@ namespace SistemaActivosFijos
         private System.Windows.Forms.TextBox txtContaVoucherRegCompra;
         private System.Windows.Forms.Label label46;
         private System.Windows.Forms.GroupBox groupBox7;
-        private System.Windows.Forms.DateTimePicker dtAlmaFecIngresoX;
+        private System.Windows.Forms.DateTimePicker dtAlmacenFechaIngreso;
         private System.Windows.Forms.DateTimePicker dtAlmacenFechaSalida;
         private System.Windows.Forms.DateTimePicker dtContaFechaComprobateCaja;
         private System.Windows.Forms.DateTimePicker dtLogisticaOrdenCompraFecha;
@@ -269,7 +269,7 @@ namespace SistemaActivosFijos
         /// </summary>
         int CONST_DIAS_ANO = 365;
 
-        string sDepresicacionData = string.Empty;
+        string sDepresiacionData = string.Empty;
 
         /// <summary>
         /// Thirteen slots so that a month number 1..12 can index the array directly. Slot 0 is
@@ -296,7 +296,6 @@ namespace SistemaActivosFijos
             bDocumentoNuevo = bDocumentoNuevoX;
             IDEmpleado = IDEmpleadoX;
 
-            sSelecionarCCPorCodigo = sSelecionarCCPorCodigoX;
             iCategoriaID = iCategoriaIDX;
 
             this.iActivoID = iActivoIDX;
@@ -313,7 +312,7 @@ namespace SistemaActivosFijos
                 bBuscarCategoria = true;
             }
         }
-        private void TfrmIngresoActivo_Load(object sender, EventArgs e)
+        private void TfrmNewActivo_Load(object sender, EventArgs e)
         {
          
             try
@@ -404,7 +403,7 @@ namespace SistemaActivosFijos
 
       
      
-        private void TfrmIngresoActivo_FormClosing(object sender, FormClosingEventArgs e)
+        private void TfrmNewActivo_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Stops the timer so its tick does not fire against controls that are being disposed.
             this.tmrActualizarBaja.Enabled = false;
@@ -430,11 +429,11 @@ namespace SistemaActivosFijos
             // Validation code. Each failed check overwrites it, so only the last failing check in
             // source order is reported. For example, if both the description and the purchase/use
             // dates are wrong, only code 7 is shown.
-            int Histerico = 0;
-            string sHistericoMensaje = string.Empty;
+            int iErrorValidacion = 0;
+            string sMensajeValidacion = string.Empty;
             MessageBoxIcon mbi = MessageBoxIcon.Error;
 
-            string Titulo = txtDescripcion.Text.Trim();
+            string sDescripcion = txtDescripcion.Text.Trim();
             string RUC = txtRUCProveedor.Text.Trim();
             DateTime FechaCompra = dtFechaCompra.Value;
             
@@ -447,13 +446,13 @@ namespace SistemaActivosFijos
             {
                 if (FechaCompra > FechaBaja) 
                 {
-                    Histerico = 1;
+                    iErrorValidacion = 1;
                 }
             }
 
             if (sEtiqueta.Length < 3)
             {
-                Histerico = 6;
+                iErrorValidacion = 6;
             }
 
 
@@ -465,7 +464,7 @@ namespace SistemaActivosFijos
             }
             catch
             {
-                Histerico = 5;
+                iErrorValidacion = 5;
             }
 
             try
@@ -474,29 +473,29 @@ namespace SistemaActivosFijos
             }
             catch
             {
-                Histerico = 4;
+                iErrorValidacion = 4;
             }
 
             // The supplier RUC needs at least 5 characters after trimming.
             if (RUC.Length < 5)
             {
-                Histerico = 3;
+                iErrorValidacion = 3;
             }
             // The description needs at least 3 characters after trimming, even though the message
             // says 2.
-            if (Titulo.Length <= 2)
+            if (sDescripcion.Length <= 2)
             {   
-                Histerico = 2;    
+                iErrorValidacion = 2;    
             }
 
             // The use date is compared only when its picker is checked, as the drop date is; the
             // pickers show dates, so their times (the moment each picker was built) are left out.
             if (dtFechaUso.Checked && dtFechaUso.Value.Date < FechaCompra.Date)
             {
-                Histerico = 7;
+                iErrorValidacion = 7;
             }
 
-            switch (Histerico)
+            switch (iErrorValidacion)
             {
                 case 0:
 
@@ -514,8 +513,7 @@ namespace SistemaActivosFijos
                         // The photo is always re-encoded as JPEG. A PictureBox with no image
                         // throws here, and the save is aborted through the outer catch.
                         this.picActivo.Image.Save(mStream, System.Drawing.Imaging.ImageFormat.Jpeg);
-                        Byte[] Foto = new byte[mStream.Length];
-                        Foto = mStream.ToArray();
+                        Byte[] Foto = mStream.ToArray();
                         mStream.Close();
 
                         string Descripcion = txtDescripcion.Text;
@@ -566,17 +564,15 @@ namespace SistemaActivosFijos
                         DateTime dFechaPrestFinal = System.DateTime.Now;
                         int ActivoPadreID = Convert.ToInt32(this.txtActivoPadre.Text);
                         DateTime fventa = this.dtFechaVenta.Value;
-                        double iValorVenta = Convert.ToDouble(this.txtVentaValor.Text);
+                        double dValorVenta = Convert.ToDouble(this.txtVentaValor.Text);
                         int iTipoMonedaVenta = this.cbVentaMoneda.SelectedIndex;
                         string sComentarioVenta = this.txtVentaComentario.Text;
                         // The selected employee combo index picks the worker from the cached
                         // array. An index of -1 throws.
                         this.IDEmpleado = Trabajadores[cbEmpleado.SelectedIndex].trabajadorid;
-                        // This flag comes from dtFechaCompra.Checked even though it is passed in
-                        // the sale-date position. The sale picker's own flag is bVentaFecha.
-                        bool bfventa = this.dtFechaCompra.Checked;
-                        bool sfuso = this.dtFechaUso.Checked;
-                        bool sfbaja = this.dtFechaBaja.Checked;
+                        bool bfcompra = this.dtFechaCompra.Checked;
+                        bool bfuso = this.dtFechaUso.Checked;
+                        bool bfbaja = this.dtFechaBaja.Checked;
                         bool bgarantia = this.dtGarantia.Checked;
                         bool bprestamoinicio = false;
                         bool bprestamofinal = false;
@@ -585,7 +581,7 @@ namespace SistemaActivosFijos
 
                         string sDocCompraSerie = this.txtCompraSerieDoc.Text;
                         string sDocCompraNro = this.txtCompraNroDoc.Text;
-                        DateTime dtAlmaFecIngreso = this.dtAlmaFecIngresoX.Value;
+                        DateTime dtAlmaFecIngreso = this.dtAlmacenFechaIngreso.Value;
                         string sAlmaNroIngreso = this.txtAlmacenNroIngreso.Text;
                         DateTime dtAlmaFecSalida = this.dtAlmacenFechaSalida.Value;
                         string sAlmaNroSalida = this.txtAlmacenNroSalida.Text;
@@ -602,8 +598,8 @@ namespace SistemaActivosFijos
                         double dCostoOriginal = 0;
                         double dValorRecuperacion = Convert.ToDouble(this.txtValorRecuperacion.Text);
                         int iMonedaValorRecuperacion = this.cbMonedaValorRecuperacion.SelectedIndex;
-                        double dValorRecupecionCambio = Convert.ToDouble(this.txtCambioRecuperacion.Text);
-                        int iDepresicacionTipo = this.cbTipoDepresiacion.SelectedIndex;
+                        double dValorRecuperacionCambio = Convert.ToDouble(this.txtCambioRecuperacion.Text);
+                        int iTipoDepresiacion = this.cbTipoDepresiacion.SelectedIndex;
                         try
                         {
                           dCostoOriginal = Convert.ToDouble(this.txtCostoOriginal.Text);
@@ -614,10 +610,7 @@ namespace SistemaActivosFijos
                         }
                         #endregion
                        
-                        // Despite the name, this holds the category ID of the selected combo
-                        // entry. It is passed in the category position, and the real supplier ID
-                        // is iProveedorID.
-                        int ProveedorID = Categorias[this.cbCategoria.SelectedIndex].categoriaid;
+                        int CategoriaID = Categorias[this.cbCategoria.SelectedIndex].categoriaid;
 
                         int iResult = 0;
 
@@ -630,15 +623,15 @@ namespace SistemaActivosFijos
                             {
 
                                 iResult = this.formularioPadre.objNegocio.fnSaveActivoFijo(Descripcion, FechaCompraX, CostoDecimal, iTipoMoneda, iProcedencia, Cantidad, iTipoUnidad, iSituacion, iCondicion, sEtiquetaTexto, dFechaUso, dFechaBaja, fTipoCambio,
-                                Foto, sMarca, sModelo, sNroSerie, iColor, iAncho, iAlto, iLargo, dFechaGarantia, sObservaciones, dFechaPrestInicio, dFechaPrestFinal, ActivoPadreID, fventa, iValorVenta, iTipoMonedaVenta, sComentarioVenta,
-                                this.iCuentaID, this.IDEmpleado, centroCosto.centrocostoid, this.iProveedorID, ProveedorID, this.formularioPadre.iCurrentUserID,
-                                this.formularioPadre.iCurrentUserID,  bfventa, sfuso, sfbaja, bgarantia, bprestamoinicio, bprestamofinal, bVentaFecha,
+                                Foto, sMarca, sModelo, sNroSerie, iColor, iAncho, iAlto, iLargo, dFechaGarantia, sObservaciones, dFechaPrestInicio, dFechaPrestFinal, ActivoPadreID, fventa, dValorVenta, iTipoMonedaVenta, sComentarioVenta,
+                                this.iCuentaID, this.IDEmpleado, centroCosto.centrocostoid, this.iProveedorID, CategoriaID, this.formularioPadre.iCurrentUserID,
+                                this.formularioPadre.iCurrentUserID,  bfcompra, bfuso, bfbaja, bgarantia, bprestamoinicio, bprestamofinal, bVentaFecha,
                                 iDocCompraTipo, sDocCompraSerie, sDocCompraNro,  this.formularioPadre.iCurrentPeriodoID,
                                 Convert.ToInt32(seNroCopias.Value), dtAlmaFecIngreso, sAlmaNroIngreso, dtAlmaFecSalida, sAlmaNroSalida,
                                 sAlmaEncargado, dtLogFecOrdenCompra, sLogNroOrdenCompra, sLogEncargado, dtContaFecComprobanteCaja,
                                 sContaNroComprobanteCaja, dtContaFecVoucherRegCaja, sContaNroVoucherRegCaja, dtContaFecVoucherRegCompra,
                                 sContaNroVoucherRegCompra, dCostoOriginal, locacion.locacionid, dValorRecuperacion, 
-                                iMonedaValorRecuperacion, dValorRecupecionCambio, iDepresicacionTipo);
+                                iMonedaValorRecuperacion, dValorRecuperacionCambio, iTipoDepresiacion);
 
                                 // On insert, 0 means failure and any other value is the new asset
                                 // ID.
@@ -687,7 +680,7 @@ namespace SistemaActivosFijos
                                         tActivoData.prestamofinal = dFechaPrestFinal;
                                         tActivoData.activopadreid = ActivoPadreID;
                                         tActivoData.fventa = fventa;
-                                        tActivoData.valorventa = iValorVenta;
+                                        tActivoData.valorventa = dValorVenta;
                                         tActivoData.tipomonedaventa = iTipoMonedaVenta;
                                         tActivoData.ventacomentario = sComentarioVenta;
 
@@ -743,15 +736,15 @@ namespace SistemaActivosFijos
                             {
 
                                 iResult = this.formularioPadre.objNegocio.fnUpdateActivoFijo(iActivoID,Descripcion, FechaCompraX, CostoDecimal, iTipoMoneda, iProcedencia, Cantidad, iTipoUnidad, iSituacion, iCondicion, sEtiquetaTexto, dFechaUso, dFechaBaja, fTipoCambio,
-                                Foto, sMarca, sModelo, sNroSerie, iColor, iAncho, iAlto, iLargo, dFechaGarantia, sObservaciones, dFechaPrestInicio, dFechaPrestFinal, ActivoPadreID, fventa, iValorVenta, iTipoMonedaVenta, sComentarioVenta,
+                                Foto, sMarca, sModelo, sNroSerie, iColor, iAncho, iAlto, iLargo, dFechaGarantia, sObservaciones, dFechaPrestInicio, dFechaPrestFinal, ActivoPadreID, fventa, dValorVenta, iTipoMonedaVenta, sComentarioVenta,
                                 this.iCuentaID, this.IDEmpleado, centroCosto.centrocostoid, this.iProveedorID, this.Categorias[this.cbCategoria.SelectedIndex].categoriaid, this.formularioPadre.iCurrentUserID,
-                                this.formularioPadre.iCurrentUserID, bfventa, sfuso, sfbaja, bgarantia, bprestamoinicio, bprestamofinal, bVentaFecha,
+                                this.formularioPadre.iCurrentUserID, bfcompra, bfuso, bfbaja, bgarantia, bprestamoinicio, bprestamofinal, bVentaFecha,
                                  iDocCompraTipo, sDocCompraSerie, sDocCompraNro, this.formularioPadre.iCurrentPeriodoID,
                                   dtAlmaFecIngreso, sAlmaNroIngreso, dtAlmaFecSalida, sAlmaNroSalida,
                                 sAlmaEncargado, dtLogFecOrdenCompra, sLogNroOrdenCompra, sLogEncargado, dtContaFecComprobanteCaja,
                                 sContaNroComprobanteCaja, dtContaFecVoucherRegCaja, sContaNroVoucherRegCaja, dtContaFecVoucherRegCompra,
                                 sContaNroVoucherRegCompra, dCostoOriginal, locacion.locacionid, dValorRecuperacion, 
-                                iMonedaValorRecuperacion, dValorRecupecionCambio, iDepresicacionTipo);
+                                iMonedaValorRecuperacion, dValorRecuperacionCambio, iTipoDepresiacion);
 
                                 // On update the convention is the reverse: 0 means success and a
                                 // positive value is an error code shown to the user.
@@ -787,40 +780,39 @@ namespace SistemaActivosFijos
                     // never is, so no validation message is shown after a save attempt.
                     break;
                 case 1:
-                    sHistericoMensaje = "La fecha de compra no puede ser mayor a la fecha de baja.";
+                    sMensajeValidacion = "La fecha de compra no puede ser mayor a la fecha de baja.";
                     break;
                 case 2:
-                    sHistericoMensaje = "La descripcion es demasiada corta, minimo 2 caracteres.";
+                    sMensajeValidacion = "La descripcion es demasiada corta, minimo 2 caracteres.";
                     break;
                 case 3:
-                    sHistericoMensaje = "El RUC del proveedor ingresado es demasiado corta.";
+                    sMensajeValidacion = "El RUC del proveedor ingresado es demasiado corta.";
                     break;
                 case 4:
-                    sHistericoMensaje = "El valor de costo del activo no es valido.";
+                    sMensajeValidacion = "El valor de costo del activo no es valido.";
                     break;
                 case 5:
-                    sHistericoMensaje = "La cantidad del activo, posee un valor no valido.";
+                    sMensajeValidacion = "La cantidad del activo, posee un valor no valido.";
                     break;
                 case 6:
-                    sHistericoMensaje = "La etiqueta no puede tener menos de 3 caracteres.";
+                    sMensajeValidacion = "La etiqueta no puede tener menos de 3 caracteres.";
                     break;
                 case 7:
-                     sHistericoMensaje = "La fecha de uso no puede ser menor a la fecha de compra.";
+                     sMensajeValidacion = "La fecha de uso no puede ser menor a la fecha de compra.";
                     break;
                 // Code 9 is never assigned in this method.
                 case 9:
-                    sHistericoMensaje = "No existe un ID de modificador (modify by).";
+                    sMensajeValidacion = "No existe un ID de modificador (modify by).";
                     break;
                 default:
-                    sHistericoMensaje = "Error desconosido.";
+                    sMensajeValidacion = "Error desconosido.";
                     break;
             }
                     
             // Validation errors always use the error icon, because mbi is never changed.
-            if (Histerico > 0)
+            if (iErrorValidacion > 0)
             {
-                DialogResult dlgResult = DialogResult.OK;
-                dlgResult = MessageBox.Show(this, sHistericoMensaje,"Sistema", MessageBoxButtons.OK, mbi);
+                MessageBox.Show(this, sMensajeValidacion,"Sistema", MessageBoxButtons.OK, mbi);
             }
         }
 
@@ -830,38 +822,38 @@ namespace SistemaActivosFijos
         /// </summary>
         private void fnManejadorErrorActivo(int NroError)
         {
-            string Titulo = "";
+            string sMensaje = "";
             switch (NroError)
             {
                 case 0:
-                    Titulo = "No se pudo guardar el activo fijo.";
+                    sMensaje = "No se pudo guardar el activo fijo.";
                     break;
                 case 1:
-                    Titulo = "Descripcion muy corta.";
+                    sMensaje = "Descripcion muy corta.";
                     break;
                 case 2:
-                    Titulo = "La cuenta es incorrecta.";
+                    sMensaje = "La cuenta es incorrecta.";
                     break;
                 case 3:
-                    Titulo = "Codigo de trabajador es incorrecto.";
+                    sMensaje = "Codigo de trabajador es incorrecto.";
                     break;
                 case 4:
-                    Titulo = "Codigo de centro de costos es incorrecto.";
+                    sMensaje = "Codigo de centro de costos es incorrecto.";
                     break;
                 case 5:
-                    Titulo = "Codigo proveedor es incorrecto.";
+                    sMensaje = "Codigo proveedor es incorrecto.";
                     break;
                 case 6:
-                    Titulo = "Codigo de categoria es incorrecto.";
+                    sMensaje = "Codigo de categoria es incorrecto.";
                     break;
                 case 7:
-                    Titulo = "Codigo de activo fijo es incorrecto.";
+                    sMensaje = "Codigo de activo fijo es incorrecto.";
                     break;
                 default:
                     break;
             }
 
-            MessageBox.Show(this , Titulo , "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            MessageBox.Show(this , sMensaje , "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace SistemaActivosFijos
         /// The viewer is docked and the window maximized before loading; print layout at page width
         /// is applied only when the template loaded.
         /// </summary>
-        private void frmVisorReporte_Load(object sender, EventArgs e)
+        private void TfrmVisorRegistroActivo_Load(object sender, EventArgs e)
         {
             rvVisor.Dock = DockStyle.Fill;            
             rvVisor.RefreshReport();
@@ -295,7 +295,7 @@ namespace SistemaActivosFijos
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Text = "Visor de Reporte";
-            this.Load += new System.EventHandler(this.frmVisorReporte_Load);
+            this.Load += new System.EventHandler(this.TfrmVisorRegistroActivo_Load);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.ResumeLayout(false);
